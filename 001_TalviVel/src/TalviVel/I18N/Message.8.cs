@@ -1,0 +1,637 @@
+using System;
+using System.Xml.Serialization;
+
+namespace TalviVel.I18N
+{
+	/// <summary>
+	/// The enumerations of all the messages
+	/// </summary>
+	[Serializable]
+    [XmlType("M")]
+    public partial class Message : IEquatable<Message>
+	{	
+		/// <summary>
+		/// Each value in these enums is a fixed message number that is looked up as it stands, so
+		/// renumbering a member points it at another text. Numbers are unique across all the enums,
+		/// not just within one, so a new member must take a number no other enum already uses.
+		/// </summary>
+		public enum Binstrm
+		{
+			/// <summary>
+			/// Numbers run upward within an enum but leave gaps; a gap is not free to fill unless
+			/// no other enum in this class already holds that number.
+			/// </summary>
+			VV_NOTSUPP_NOT_IMPL = 5111,
+			VV_WRITERR_BSTRM_BUFFER = 5112,
+			VV_READERR_BSTRM_BUFFER = 5113,
+			VV_READERR_BEYOND_END = 5114,
+			VV_READERR_OS_ERROR = 5115,
+		}
+
+		public enum Brtpmsg
+		{
+			/// <summary>
+			/// This enum mixes a low block with later additions far above it, so the name alone
+			/// does not say which range a new entry belongs to.
+			/// </summary>
+			VV_NORPL = 4829,
+			VV_RCPROC = 4830,
+			VV_WAITVLT = 4831,
+			BAD_TRACEROUTE = 8148,
+			EXCEPTION_ON_RECEIVE = 10455,
+			RETRYING_WAIT_FOR_DATA_FROM_VAULT = 10456,
+			RETRIES_EXHAUSTED_TO_WAIT_FOR_DATA_FROM_VAULT = 10457,
+		}
+
+		public enum Buagent
+		{
+			/// <summary>
+			/// The members are written in ascending numeric order, and that order is kept as
+			/// entries are added, which makes a clash with a neighbour easy to spot.
+			/// </summary>
+			CNNAMP_FAIL = 7460,
+			REG_FAIL = 7461,
+			BUAGT_REG = 7462,
+			LOCATAGT_FAIL = 7463,
+			UNABLE_LOCAGT = 7464,
+			THREAD_STARTED = 7466,
+			FAIL_CNNAMP = 7467,
+			FAIL_NWRECNN = 7468,
+			AMPTHRD_STOP = 7469,
+			/// <summary>
+			/// Names ending in a digit, such as this one beside FAIL_CNNAMP, are separate messages
+			/// with their own numbers and not aliases, so merging them would drop one text.
+			/// </summary>
+			FAIL_CNNAMP1 = 7470,
+			NTFTHRD_STOPPED = 7471,
+			FAIL_BINDTOSOAP = 7472,
+			FAIL_ACPTSOAPPCKT = 7473,
+			THRD_STOPPED = 7474,
+			NTFTHRD_STOPPED1 = 7475,
+			FAIL_ULDJOB = 7476,
+			FAIL_ULDFTROPT = 7477,
+			FAIL_ULDJL = 7478,
+			FAIL_ULDJOBCNFG = 7479,
+			FAIL_ULDJOB1 = 7481,
+			SERVER_RTNERR = 7482,
+			ERR_PARMCNT = 7483,
+			FAIL_UPLJOBSTS = 7484,
+			FAIL_UPLJOBSTS1 = 7485,
+			SETAPIVER_ERR = 7486,
+			FAIL_LDCNFG = 7487,
+			INTERNAL_ERR = 7488,
+			AGTCNN_TIMEOUT = 7489,
+			SSP_FAIL = 7490,
+			AGT_STOPPED = 7491,
+			SRVCSTOP_FAIL = 7492,
+			FAIL_CRTTHRD = 7493,
+			FAIL_CRTNTFTHRD = 7494,
+			FAIL_CRTEVENT = 7495,
+			FAIL_QRY_THRDSTS = 7496,
+			FAIL_QRYNTF_THRDSTS = 7497,
+			/// <summary>
+			/// The numbers jump from 7497 to 7501 and from 7506 to 7509; the skipped values are not
+			/// members here.
+			/// </summary>
+			INTERNAL_ERROR3 = 7501,
+			FAILGET_CMPTNAME = 7502,
+			FAILCRT_NTFPORT = 7503,
+			GETCLSTNTF_ERR = 7504,
+			FAIL_CRTTHRD1 = 7506,
+			FAILGET_SMPHKEY = 7509,
+			SECURITY_FAIL = 7510,
+			FAIL_CRTMTX = 7511,
+			MTXLCK_FAIL = 7512,
+			MTXLCK2_FAIL = 7513,
+			FAIL_UPLDSYSINFO = 7514,
+			REGUSAGE = 7515,
+			FAIL_OPENLOG = 7516,
+			AGTREG_FAIL = 7517,
+			LCTAGTDIR_ERR = 7518,
+			REGISTRATION_FAIL = 7520,
+			/// <summary>
+			/// From here on the values leave the 7460 to 7520 block and spread out to above 10900,
+			/// all still in ascending order.
+			/// </summary>
+			AGENT_START_FAILED = 8060,
+			AGENT_RUNNING_FAILED = 8061,
+			INVALID_CFG_AMPHTTP = 8198,
+			AMP_CONNECT_INFO = 8199,
+			HTTP_THREAD_START = 8200,
+			HTTP_THREAD_STOPPED = 8201,
+			HTTP_BIND_ALL = 8202,
+			HTTP_BIND_LOCALHOST = 8203,
+			SAVECFG_SERVER = 8204,
+			SAVECFG_AMP_ENABLED = 8205,
+			SAVECFG_AMP_DISABLED = 8206,
+			SAVECFG_HTTP_DISABLED = 8207,
+			SAVECFG_HTTP_ENABLED = 8208,
+			SAVECFG_HTTP = 8209,
+			SAVECFG_SAVE_SUCCESS = 8210,
+			SAVECFG_SAVE_FAILED = 8211,
+			DEVRANDOM_MISSING = 8244,
+			NOTIFICATION_FAILURE_DATASET_SUMMARY_LIST = 8272,
+			FAILED_TO_SET_AGENT_ONLINE = 8306,
+			FAILED_TO_SET_AGENT_OFFLINE = 8307,
+			NOTIFICATION_FAILURE_DATASET_SUMMARY_FOLDERS = 8308,
+			SSL_CONTEXT = 8459,
+			FAIL_TO_LOAD_JOB_CONFIGURATION = 8911,
+			FAIL_TO_LOAD_JOB = 8912,
+			UNABLE_DETERMINE_IF_ON_APPLIANCE = 8913,
+			TYPE_SET_TO = 8914,
+			BAD_CONSOLE_NUMBER = 9044,
+			MISSING_OR_BAD_DIRECT_CONSOLE_PARAM = 9045,
+			BAD_PORT = 9046,
+			HTTP_LISTENER_THREAD_DID_NOT_START = 9047,
+			PORT_ALREADY_ASSIGNED = 9055,
+			HTTP_BIND_TO_ADDRESS = 9400,
+			NO_SHARED_DISKS_FOR_SERVER = 9434,
+			UNKNOWN_CREDENTIALS_ERROR = 10043,
+			FAILED_TO_SAVE_EVENT = 10082,
+			FAIL_TO_UPLOAD_EVENTS = 10083,
+			SERVER_UPLOAD_EVENT_ERR = 10084,
+			FAIL_TO_SAVE_UPDATED_EVENTS = 10085,
+			REMOVED_EXPIRED_EVENT = 10086,
+			SERVER_UPLOAD_EVENT_ERR_2 = 10087,
+			REMOVED_INVALID_EVENT = 10088,
+			RECORD_FILE_CORRUPTED_HEADER = 10114,
+			SERVER_CHECK_FOR_UPGRADE_ERR = 10269,
+			FAILED_TO_GET_VAULT_INFO = 10375,
+			CANT_UPDATE_VAULT_INFO = 10376,
+			SEMAPHORE_FAILURE = 10723,
+			FAST_BOOT_REDISABLED = 10785,
+			JOB_ALREADY_RUNNING = 10786,
+			SHUTDOWN_POSTPONED = 10787,
+			/// <summary>
+			/// The title and the content of a message box are two separate numbered texts, so each
+			/// can be looked up and changed on its own.
+			/// </summary>
+			SHUTDOWN_MSGBOX_TITLE = 10788,
+			SHUTDOWN_MSGBOX_CONTENT = 10789,
+			CREATE_JOBSCOPE_SUCCEEDED = 10814,
+			CREATE_JOBSCOPE_FAIL = 10815,
+			CREATE_JOBSCOPE_FAIL_ALREADY_EXISTS = 10816,
+			JOBSCOPECLI = 10818,
+			CREATE_DEVICE_ENCRYPTION_KEY_SUCCEEDED = 10819,
+			CREATE_DEVICE_ENCRYPTION_KEY_FAIL = 10820,
+			CREATE_DEVICE_ENCRYPTION_KEY_FAIL_ALREADY_EXISTS = 10821,
+			DEVICEENCRYPTIONKEYCLI = 10822,
+			RESTAPI_AGENT_REGISTRATION_FAIL = 10840,
+			PARSE_POLICY_FAILURE = 10841,
+			APPLY_POLICY_OK = 10842,
+			FAILED_TO_FETCH_WELLKNOWN = 10889,
+			NETWORK_CONNECTION_ERROR = 10890,
+			CANNOT_FIND_DEVICE_SECRET_SERVICE_URL = 10891,
+			SKYNET_REGISTRATION_SUCCEEDED = 10893,
+			SKYNET_CRT_PIPE_FAILED = 10894,
+			SKYNET_CRT_REGISTRATION_PROC_FAILED = 10895,
+			SKYNET_READ_PIPE_FAILURE = 10896,
+			SKYNET_INVALID_REGISTRATION_RESULT = 10897,
+			SKYNET_REGISTRATION_PARSE_RESULT_ERR = 10898,
+			SKYNET_REGISTRATION_DATA_NOT_READY = 10899,
+			SKYNET_INVALID_KEY_CODE = 10900,
+			SKYNET_INVALID_PRODUCT = 10901,
+			SKYNET_INVALID_PATH = 10902,
+			SKYNET_INVALID_OS = 10903,
+			SKYNET_GENERATE_MID_FAILURE = 10904,
+			SKYNET_CONFIG_FAILURE = 10905,
+			SKYNET_START_LOG_FAILURE = 10906,
+			SKYNET_GET_SUBSCRIPTION_FAILURE = 10907,
+			SKYNET_ACTIVE_PRODUCT_FAILURE = 10908,
+			SKYNET_CRT_AGENT_FAILURE = 10909,
+			SKYNET_CONNECT_PIPE_FAILURE = 10910,
+		}
+
+		public enum Cat
+		{
+			/// <summary>
+			/// The first member sits at 5116, one above the last Binstrm value of 5115, which shows
+			/// that the numbering is shared across enums.
+			/// </summary>
+			VV_CREINV_SS = 5116,
+			VV_USUSCONST = 5717,
+			VV_USNAMESPC = 5718,
+			VV_ERREAD_DATA = 5719,
+			VV_INDFL_ERR1 = 5720,
+			VV_INDFL_ERR2 = 5721,
+			VV_INDFL_ERR3 = 5722,
+			VV_INDFL_ERR4 = 5723,
+			VV_ERRWRT_DATA = 5724,
+			VV_ERREAD_INDFL = 5725,
+			VV_INDFL_MISSING = 5726,
+			VV_FAIL_CRTCAT = 5727,
+			VV_CATCRTD = 5728,
+			VV_US_ENTYPE = 5729,
+			BACKUP_ABORTED = 8056,
+			CATALOG_OVERSIZED = 8762,
+			CORRUPTED_OBJECT_PART = 8763,
+			VV_UNKNOWN_ERR = 8776,
+			OWNER_NAME_CANNOT_BE_EMPTY = 8777,
+			DOC_CANNOT_BE_EMPTY = 8778,
+			/// <summary>
+			/// 8780 and 8785 are skipped in this run, so neither number is a member of this enum.
+			/// </summary>
+			CORRUPT_INDEX_ENTRY_PARAM_ZERO = 8779,
+			CORRUPT_CATALOG_INDEX_ENTRY_PARAM_ZERO = 8781,
+			CORRUPT_CATALOG_DOC_OWNER_BLANK = 8782,
+			CORRUPT_CATALOG_POST_DOC_MARK_NOT_FOUND = 8783,
+			CORRUPT_CATALOG_UNEXPECTED_SIZE = 8784,
+			CORRUPT_CATALOG_STREAM_UNEXPECTED_SIZE = 8786,
+			CANNOT_WRITE_EMPTY_DOCUMENT_INDEX = 8787,
+			INVALID_CHARS = 8788,
+			CATALOG_HEADER_CORRUPT = 8790,
+			CATALOG_OBSOLETE = 8791,
+			ARRAY_INDEX_OUT_OF_BOUNDS = 8798,
+			CATALOG_NOT_OPEN_FOR_WRITE = 8799,
+			CORRUPTED_CATALOG_INDEX = 8924,
+			EMPTY_BACKUP_PLAN = 8927,
+			CORRUPTED_BACKUP_PLAN = 8928,
+			UNSUPP_CAT_VERSION = 9412,
+			INCOMPLETE_SAFESET_METADATA = 9909,
+			FAILED_TO_PARSE_STREAMS_MANIFEST = 10049,
+			FAILED_TO_ADD_STREAMS_MANIFEST_ENTRY = 10051,
+		}
+
+		public enum Ccmmsg
+		{
+			/// <summary>
+			/// All members are spelled out with explicit values, so reordering lines here changes
+			/// nothing, while editing a number changes which text is shown.
+			/// </summary>
+			VV_STPCKT_ERR = 4810,
+			VV_AGTABRT = 4811,
+			VV_UNHNDL_EXCP1 = 4812,
+			VV_UNHNDL_EXCP2 = 4813,
+			VV_NWCONN_FAIL1 = 4814,
+			VV_RECONN_ATTM = 4815,
+			VV_CONNRESM = 4816,
+			VV_NWCONN_FAIL2 = 4817,
+			VV_VPNO_CONN = 4818,
+			VV_TRCDISG = 4819,
+			VV_TRC_ERR = 4820,
+			VV_TRCSV = 4821,
+			UNABLE_SEND_DATA = 8146,
+			INVALID_LENGTH = 8147,
+			VAULT_TIMEOUT = 8149,
+			RECV_FAILED = 8150,
+			RECV_CLOSED_GRACEFULLY = 8151,
+			CONN_INFO_SET_FAILED = 8152,
+			RECONN_VAULT_INFO_MISSING = 8153,
+			PCK_NOT_IN_WINDOW = 8154,
+			JOB_CANCELLED = 8155,
+			CONN_ATTEMPTS_DONE = 8156,
+			VAULT_MAP_ERROR = 8157,
+			BAD_PACKET_HEADER = 8158,
+			AGENT_UNLOADING = 8223,
+			MOUNT_RECONNECT_CANCELED = 9410,
+		}
+
+		public enum Cffmsg
+		{
+			ERR_NULL_POINTER = 4926,
+			ERR_UNKNOWN_ERROR = 4927,
+			ERR_CANT_CONVERT = 4928,
+			ERR_CANT_READ_ENTRY = 4929,
+			VV_FLTFL_UF = 4930,
+			VV_FL_FLTFL = 4931,
+			VV_CFEF = 4932,
+			VV_NONE = 4933,
+			VV_FLTID = 4934,
+			VV_FLNM = 4935,
+			VV_DESCR = 4936,
+			VV_FLTOPT = 4937,
+			VV_INVLD_FHDER = 5730,
+			VV_INVLD_FVERSION = 5731,
+			VV_FAIL_INITCRCENG = 5732,
+			VV_CRCCHK_FAIL = 5733,
+		}
+
+		public enum Clnt
+		{
+			/// <summary>
+			/// The names copy RPC status codes but the values do not: success is 5188 here, not
+			/// zero, so the numbers cannot be cast to or from a library's own status codes.
+			/// </summary>
+			RPC_S_SUCCESS = 5188,
+			RPC_E_CANTENCODEARGS = 5190,
+			RPC_E_CANTDECODERES = 5191,
+			RPC_E_CANTSEND = 5192,
+			RPC_E_CANTRECV = 5193,
+			RPC_E_TIMEDOUT = 5194,
+			RPC_E_VERSMISMATCH = 5195,
+			RPC_E_AUTHERROR = 5196,
+			RPC_E_PROGUNAVAIL = 5197,
+			RPC_E_PROGVERSMISMATCH = 5198,
+			RPC_E_PROCUNAVAIL = 5199,
+			RPC_E_CANTDECODEARGS = 5200,
+			RPC_E_SYSTEMERROR = 5201,
+			RPC_E_UNKNOWNADDR = 5202,
+			RPC_E_PMAPFAILURE = 5203,
+			RPC_E_PROGNOTREGISTERED = 5204,
+			RPC_E_FAILED = 5205,
+			RPC_E_UNKNOWNPROTO = 5206,
+			RPC_E_CLOSED = 5207,
+			RPC_E_PRIORFAIL = 5208,
+			RPC_E_UNKNOWN = 5209,
+			RPC_E_ENDREADBLK = 9633,
+			RPC_E_CONTINUOUS = 9634,
+			/// <summary>
+			/// This member has a double underscore and a value of its own, 9636, separate from
+			/// RPC_E_SEND_OVERFLOW at 9641; both are members, and removing either one breaks any
+			/// lookup that uses it.
+			/// </summary>
+			RPC__E_SEND_OVERFLOW = 9636,
+			RPC_E_RECV_CANCELLED = 9638,
+			RPC_E_SEND_OVERFLOW = 9641,
+		}
+
+		public enum Clntxxx
+		{
+			/// <summary>
+			/// The network errors fill the unbroken run 101 to 180, one number per name, so adding
+			/// a member in the middle would collide with the next one.
+			/// </summary>
+			PR_NETERR_EUNDEF = 101,
+			/// <summary>
+			/// The names follow errno and socket error names, but each value is just its place in
+			/// the run counted from 101, not the platform's own error number.
+			/// </summary>
+			PR_NETERR_EPERM = 102,
+			PR_NETERR_ENOENT = 103,
+			PR_NETERR_ESRCH = 104,
+			PR_NETERR_EINTR = 105,
+			PR_NETERR_EIO = 106,
+			PR_NETERR_ENXIO = 107,
+			PR_NETERR_E2BIG = 108,
+			PR_NETERR_ENOEXEC = 109,
+			PR_NETERR_EBADF = 110,
+			PR_NETERR_ECHILD = 111,
+			PR_NETERR_EAGAIN = 112,
+			PR_NETERR_ENOMEM = 113,
+			PR_NETERR_EACCES = 114,
+			PR_NETERR_EFAULT = 115,
+			PR_NETERR_ENOTBLK = 116,
+			PR_NETERR_EBUSY = 117,
+			PR_NETERR_EEXIST = 118,
+			PR_NETERR_EXDEV = 119,
+			PR_NETERR_ENODEV = 120,
+			PR_NETERR_ENOTDIR = 121,
+			PR_NETERR_EISDIR = 122,
+			PR_NETERR_EINVAL = 123,
+			PR_NETERR_ENFILE = 124,
+			PR_NETERR_ENOTTY = 125,
+			PR_NETERR_ETXTBSY = 126,
+			PR_NETERR_EFBIG = 127,
+			PR_NETERR_ENOSPC = 128,
+			PR_NETERR_ESPIPE = 129,
+			PR_NETERR_EROFS = 130,
+			PR_NETERR_EMLINK = 131,
+			PR_NETERR_EPIPE = 132,
+			PR_NETERR_EDOM = 133,
+			PR_NETERR_ERANGE = 134,
+			PR_NETERR_EWOULDBLOCK = 135,
+			PR_NETERR_EINPROGRESS = 136,
+			PR_NETERR_EALREADY = 137,
+			PR_NETERR_ENOTSOCK = 138,
+			PR_NETERR_EDESTADDRREQ = 139,
+			PR_NETERR_EMSGSIZE = 140,
+			PR_NETERR_EPROTOTYPE = 141,
+			PR_NETERR_ENOPROTOOPT = 142,
+			PR_NETERR_EPROTONOSUPPORT = 143,
+			PR_NETERR_ESOCKNOSUPPORT = 144,
+			PR_NETERR_EOPNOTSUPP = 145,
+			PR_NETERR_EPFNOSUPPORT = 146,
+			PR_NETERR_EAFNOSUPPORT = 147,
+			PR_NETERR_EADDRINUSE = 148,
+			PR_NETERR_EADDRNOTAVAIL = 149,
+			PR_NETERR_ENETDOWN = 150,
+			PR_NETERR_ENETUNREACH = 151,
+			PR_NETERR_ENETRESET = 152,
+			PR_NETERR_ECONNABORTED = 153,
+			PR_NETERR_ECONNRESET = 154,
+			PR_NETERR_ENOBUFS = 155,
+			PR_NETERR_EISCONN = 156,
+			PR_NETERR_ENOTCONN = 157,
+			PR_NETERR_ESHUTDOWN = 158,
+			PR_NETERR_ETOOMANYREFS = 159,
+			PR_NETERR_ETIMEDOUT = 160,
+			PR_NETERR_ECONNREFUSED = 161,
+			PR_NETERR_ELOOP = 162,
+			PR_NETERR_ENAMETOOLONG = 163,
+			PR_NETERR_EHOSTDOWN = 164,
+			PR_NETERR_EHOSTUNREACH = 165,
+			PR_NETERR_ENOTEMPTY = 166,
+			PR_NETERR_EPROCLIM = 167,
+			PR_NETERR_EUSERS = 168,
+			PR_NETERR_EDQUOT = 169,
+			PR_NETERR_ESTALE = 170,
+			PR_NETERR_EREMOTE = 171,
+			PR_NETERR_SYSNOTREADY = 172,
+			PR_NETERR_VERNOTSUPPORTED = 173,
+			PR_NETERR_NOTINITIALISED = 174,
+			PR_NETERR_HOST_NOT_FOUND = 175,
+			PR_NETERR_TRY_AGAIN = 176,
+			PR_NETERR_NO_RECOVERY = 177,
+			PR_NETERR_NO_DATA = 178,
+			PR_NETERR_EMFILE = 179,
+			PR_NETERR_NONET_ERROR = 180,
+			/// <summary>
+			/// This last member jumps from 180 to 4912, outside the run of network errors.
+			/// </summary>
+			VV_AGTNWBS = 4912,
+		}
+
+		public enum Digital_signature
+		{
+			CANNOT_READ_SIGNATURES_ON_OS = 10427,
+			CANNOT_READ_CERTIFICATE = 10429,
+			UNRECOGNIZED_HASH_ALGORITHM = 10430,
+			NO_CERTIFICATES_FOUND = 10434,
+		}
+
+		public enum Distributed_agent
+		{
+			OPERATION_PENDING = 9960,
+			WAITING_FOR_WORKER = 10206,
+		}
+
+		public enum Dskmsg
+		{
+			/// <summary>
+			/// These six values, 181 to 186, carry straight on from the last Clntxxx network error
+			/// at 180, so the two enums share one unbroken block of numbers.
+			/// </summary>
+			PR_END = 181,
+			PR_CANCEL = 182,
+			PR_ERROR = 183,
+			PR_CLOSE = 184,
+			PR_START = 185,
+			PR_OPEN = 186,
+			/// <summary>
+			/// After PR_OPEN the values jump to 4156 and keep climbing; members with the VV_ prefix
+			/// and those without it are mixed in with each other.
+			/// </summary>
+			VV_WRTACLERR = 4156,
+			VV_INVL_RBA = 4729,
+			VV_RSTFILE_ERR1 = 4788,
+			VV_RSTFILE_ERR2 = 4789,
+			VV_SETTIME_ERR = 4790,
+			VV_SETNAME_ERR = 4791,
+			VV_SETATT_ERR = 4792,
+			VV_NORECG_DRV = 4793,
+			VV_WITH = 4794,
+			VV_DFS_ERR = 4795,
+			VV_NOTRAV = 4796,
+			VV_PNTO = 4797,
+			VV_PTHSIZE_ERR = 4798,
+			VV_INVSM = 4799,
+			/// <summary>
+			/// The run ends at 4799 and picks up at 4901, so the numbers in between are not members
+			/// of this enum.
+			/// </summary>
+			VV_SECSTR = 4901,
+			VV_EXTATTSTR = 4902,
+			VV_FLDATASTR = 4903,
+			VV_ALTDATASTR = 4904,
+			VV_RPSTR = 4905,
+			VV_PDSTR = 4906,
+			VV_OIDSTR = 4907,
+			VV_SDSTR = 4908,
+			VV_UKSTR = 4909,
+			VV_MPNOT_CNST = 4910,
+			VV_DRNOTCONN = 4911,
+			VV_TRGTLIB = 4938,
+			VV_UID_GID_ERR = 4939,
+			VV_SETIME_ERR = 4940,
+			VV_STRM1 = 4941,
+			VV_STRM2 = 4942,
+			VV_RST_ERR = 4943,
+			VV_FLCKD = 4944,
+			VV_LNKTO = 4945,
+			VV_INV_CNTX = 4946,
+			VV_INVLSTENT = 4947,
+			VV_GETAUTH_ERR = 4948,
+			VV_EXTATT_ERR = 4949,
+			VV_FLELCKD = 4950,
+			VV_SVOBJ_ERR = 4951,
+			VV_THRDAPI_ERR = 4952,
+			VV_THRDAPI_CLSD = 4953,
+			VV_THRDAPI_ERR1 = 4954,
+			VV_CMPLTWRT_ERR = 4955,
+			VV_SKPPAD = 4956,
+			VV_OBJVFY_ERR = 4957,
+			VV_THRDAPI_ERR2 = 4958,
+			VV_SYMBLNK_ERR = 4959,
+			VV_RSTDVCFL_ERR = 4960,
+			VV_SETFLTM_ERR = 4961,
+			VV_UIDGID_ERR = 4962,
+			VV_SETFLMD_ERR = 4963,
+			VV_RSTSCRT_ERR = 4964,
+			VV_RSTEXTATT_ERR = 4965,
+			VV_ORDB_ERR = 4966,
+			VV_FNAME_TL = 4996,
+			VV_TRSTOBJ_ERR = 4997,
+			VV_INV_FTE = 4998,
+			VV_NFS_UNSPRT = 4999,
+			VV_RSTRSTRC_ERR = 5000,
+			VV_RSTEAMAC_ERR = 5037,
+			VV_SETMAC_ERR = 5038,
+			VV_FLNOTSPPT = 5039,
+			VV_OPINV_SBSTRM = 5040,
+			VV_SETLNTH_ERR = 5041,
+			VV_SETDIRPERM_ERR = 5058,
+			VV_CREDIR_FIN = 5059,
+			VV_DSKBCK_ACCERR1 = 5060,
+			VV_DSKBCK_ACCERR2 = 5061,
+			VV_CMPLWRT_ERR = 5062,
+			VV_CRTDVCFL_ERR = 5064,
+			INVALID_DSK_BSK_ACCESS_CONTEXT = 5256,
+			E_RESTORE_NTFS_TO_NONNTFS = 5257,
+			E_RESTORE_ENC_NTFS_TO_NONNTFS = 5258,
+			VV_UNKNWERR_CONNNW = 5907,
+			VV_CLRNG_DATAMEMB = 6100,
+			VV_FCODE_NOTMTCH = 6101,
+			OPEN_INVALID_SUBSTREAM = 7242,
+			VV_ACL_FILESYSTEM_ERROR = 7244,
+			VV_ACL_CROSS_PLATFORM_ERROR = 7245,
+			ACCESS_FILE = 7247,
+			JOB_WILL_BE_TERMINATED = 7248,
+			VV_ACL_FILESYSTEM_WARNING = 7655,
+			OPEN_REPARSE_POINT = 7700,
+			QUERY_REPARSE_POINT = 7701,
+			ACL_FSTYPE_MISMATCH = 8259,
+			DEV_ASSIGN_ERROR = 8299,
+			VV_TARGETNAMESPCNOTSUPPORTED = 8385,
+			VV_SYSFUN_ERR = 8438,
+			VV_EA_BACKUP_ALLFAIL = 8915,
+			VV_EA_BACKUP_SOMEFAIL = 8916,
+			VV_EA_RESTORE_ALLFAIL = 8917,
+			/// <summary>
+			/// 8918 is skipped between the extended-attribute restore messages, so that number is
+			/// not a member here.
+			/// </summary>
+			VV_EA_RESTORE_SOMEFAIL = 8919,
+			FAILED_TO_READ_BOOTSECTOR = 9060,
+			INVALID_BOOTSECTOR_BUFFER_SIZE = 9061,
+			NOT_MBR_BOOTSECTOR = 9062,
+			MOVE_FILE_POINTER_FAILED = 9063,
+			FAILED_TO_READ_PARTITION_BOOTSECTOR = 9064,
+			FAILED_TO_GET_DISK_EXTENTS = 9065,
+			INVALID_DISK_EXTENTS_NUMBER = 9066,
+			VOLUME_SPANS_MULTIPLE_DISK = 9067,
+			INVALID_DISK_EXTENTS_DATA = 9068,
+			RESTORE_OBJECTID_FAILED = 10361,
+		}
+
+		public enum Dtamsg
+		{
+			VV_IDX_USE = 4714,
+			VV_IDXCRT = 4715,
+			VV_ENCYP_WRN = 4716,
+			/// <summary>
+			/// The E_ and F_ prefixes are part of the names and have nothing to do with how the
+			/// values are numbered.
+			/// </summary>
+			E_VER3X_DELTA = 5117,
+			F_UNEXPECT_END_DELTA = 5118,
+			F_DTA_RECREATE = 7764,
+			START_DTA_RECREATE = 7765,
+			DTA_RECREATED = 7766,
+			DTA_RECREATED_MISSINFO = 7767,
+			DTA_RECREATE_CANCEL = 7768,
+			F_RECREATE_OLDSDIF = 7770,
+			F_RECREATE_NODELTAINFO = 7771,
+			F_DTA_RECREATE_JOBFROMOTHERCOMP = 7772,
+			DTA_RECREATED_COMPLETE = 7773,
+			DTA_RECREATION_FAILED = 7774,
+			DTA_BCK_BY_RECREATDFILE = 7778,
+			DTA_NOTCOMPLETE_RESEED = 7779,
+			DTA_FILE_CORRUPT = 8127,
+			DTA_FILE_CORRUPT_WRITE = 8128,
+			DTA_FILE_CORRUPT_CRC = 8130,
+			DTA_ENTRY_CORRUPT = 8131,
+			BSN_CORRUPT = 8643,
+			FAILED_TO_OPEN_DELTA_FILE = 8822,
+			/// <summary>
+			/// Unlike its neighbours, this name carries the full MSG_DTAMSG__ prefix, and any
+			/// lookup by name has to use it spelled exactly that way.
+			/// </summary>
+			MSG_DTAMSG__DTA_ENTRY_CORRUPT_CRC = 9037,
+			INVALID_SPARSE_BLOCK_SIZE = 9048,
+			UNPROCESSED_DTA_DATA_WRITE = 10014,
+			UNPROCESSED_DTA_DATA_READ = 10015,
+		}
+
+		public enum Evenc
+		{
+			/// <summary>
+			/// The three values are consecutive; DECODE and DECODE1 are two distinct messages.
+			/// </summary>
+			E_EVENC_ENCODE = 5259,
+			E_EVENC_DECODE = 5260,
+			E_EVENC_DECODE1 = 5261,
+		}
+
+	}
+
+}
