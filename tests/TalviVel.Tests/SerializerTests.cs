@@ -1,0 +1,25 @@
+using System.IO;
+using TalviVel.Shared;
+using Xunit;
+
+namespace TalviVel.Tests
+{
+    public class Sample
+    {
+        public string Name;
+        public int Count;
+    }
+
+    public class SerializerTests
+    {
+        [Fact]
+        public void StringRoundTripKeepsFields()
+        {
+            string xml = Serializer.ToXMLString(new Sample { Name = "job", Count = 3 });
+            Sample back = null;
+            Serializer.FromXMLString(xml, ref back);
+            Assert.Equal("job", back.Name);
+            Assert.Equal(3, back.Count);
+        }
+    }
+}
