@@ -4,7 +4,6 @@ using System.Diagnostics; // for EventLog
 using System.Text; // for StringBuilder
 using System.Threading; // for ParameterizedThreadStart
 
-using Trace = TalviVel.Utility.NulLogTrace;
 
 namespace TalviVel.I18N
 {

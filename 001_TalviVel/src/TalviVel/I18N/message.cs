@@ -5,7 +5,6 @@ using System.Xml;
 
 namespace TalviVel.I18N
 {
-	[Serializable, XmlType("M")]
 	public partial class Message : IEquatable<Message>
 	{
 		/// <summary>

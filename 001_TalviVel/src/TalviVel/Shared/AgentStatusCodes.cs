@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using TalviVel.I18N.Message;
+using static TalviVel.I18N.Message;
 using Constants = TalviVel.Shared.Constants;
 
 namespace TalviVel.Shared {
