@@ -21,5 +21,14 @@ namespace TalviVel.Tests
             Assert.Equal("job", back.Name);
             Assert.Equal(3, back.Count);
         }
+
+        [Fact]
+        public void CompressedRoundTripKeepsLongText()
+        {
+            string name = new string('x', 200000);
+            Sample back = null;
+            Serializer.FromCompressedXMLString(Serializer.ToCompressedXMLString(new Sample { Name = name, Count = 3 }), ref back);
+            Assert.Equal(name, back.Name);
+        }
     }
 }

@@ -331,6 +331,7 @@ namespace TalviVel.Shared
                         while (!reader.EndOfStream)
                             swIn.WriteLine(reader.ReadLine());
                     }
+                    swIn.Close();
                 }
 
                 // Capturing forces a wait, so without capture and without waitForExit the method
