@@ -40,7 +40,7 @@ namespace TalviVel.Shared
 			return merged.ToArray();
 		}
 
-		public static T[] Merge<T>(IEnumerable<T> left, T right) {
+		public static T[] Merge<T>(this IEnumerable<T> left, T right) {
 			List<T> merged = new List<T>();
 			// With a value type, right is never null, so it is always appended.
 			if (left == null && right == null) {
@@ -125,7 +125,7 @@ namespace TalviVel.Shared
 		}
 	
 		// Contains. Linear Search returns found or not. 
-		public static bool Contains<T>(IEnumerable<T> collection, T item) 
+		public static bool Contains<T>(this IEnumerable<T> collection, T item) 
 			where T : IEquatable<T> {
 			if (collection == null) {
 				throw new ArgumentNullException("collection");

@@ -17,7 +17,7 @@ namespace TalviVel.Shared
             return list.ToArray();
         }
 
-        public static int CompareNullableObjects<T>(T left, T right) where T : IComparable<T> {
+        public static int CompareNullableObjects<T>(this T left, T right) where T : IComparable<T> {
             if (left == null) {
                 if (right == null)
                     return 0;

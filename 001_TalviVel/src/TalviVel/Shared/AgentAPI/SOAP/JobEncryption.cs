@@ -23,7 +23,7 @@ namespace TalviVel.Shared.AgentAPI.SOAP
         [XmlIgnore]
         public Constants.EncryptionType Method
         {
-            get { return TalviVel.Shared.AgentAPI.SOAP.Constants.Parse.EncryptionType(method); }
+            get { return Constants.Parse.EncryptionType(method); }
             set { method = value.ToString(); }
         }
 

@@ -1,6 +1,6 @@
-namespace bans {
+namespace TalviVel.Shared.AgentAPI.SOAP {
     using System.Collections.Generic;
-    using TalviVel.Shared.Constants;
+    using static TalviVel.Shared.Constants;
     using TalviVel.Shared;
 
     /// <summary>

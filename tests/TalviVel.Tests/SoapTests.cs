@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+using TalviVel.Shared;
+using TalviVel.Shared.AgentAPI.SOAP;
+using Xunit;
+using static TalviVel.Shared.Constants;
+
+namespace TalviVel.Tests
+{
+    public class SoapTests
+    {
+        // The agent's answer in the proxy's wire form: wrapper and parameters in urn:buagent-management,
+        // the data types' members in urn:agent-management-data-structures.
+        private const string LoadJobListAnswer =
+            "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" +
+            "<loadJobListResponse xmlns=\"urn:buagent-management\" xmlns:d=\"urn:agent-management-data-structures\">" +
+            "<result><d:status>0</d:status></result>" +
+            "<entries><d:jobId>j1</d:jobId><d:name>Daily</d:name></entries>" +
+            "<entries><d:jobId>j2</d:jobId><d:name>Weekly</d:name></entries>" +
+            "</loadJobListResponse></soap:Body></soap:Envelope>";
+
+        [Fact]
+        public void LoadJobListReadsTheAgentsJobs()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            try
+            {
+                Task<string> serve = listener.GetContextAsync().ContinueWith(t =>
+                {
+                    string request = new StreamReader(t.Result.Request.InputStream).ReadToEnd();
+                    byte[] answer = Encoding.UTF8.GetBytes(LoadJobListAnswer);
+                    t.Result.Response.ContentType = "text/xml; charset=utf-8";
+                    t.Result.Response.OutputStream.Write(answer, 0, answer.Length);
+                    t.Result.Response.Close();
+                    return request;
+                });
+                buagent_management agent = new buagent_management { Url = "http://127.0.0.1:" + port + "/", Timeout = 10000 };
+                JobInfo[] jobs;
+                Assert.True(agent.loadJobList("v1", out jobs).IsSuccess);
+                Assert.Equal(new[] { "j1", "j2" }, Array.ConvertAll(jobs, j => j.jobId));
+                Assert.Equal(new[] { "Daily", "Weekly" }, Array.ConvertAll(jobs, j => j.name));
+                Assert.Contains("<vaultComputerId>v1</vaultComputerId>", serve.Result);
+            }
+            finally
+            {
+                listener.Close();
+            }
+        }
+
+        [Fact]
+        public void ThrowIfErrorThrowsOnlyForAnError()
+        {
+            Assert.Throws<BamsException>(() => new Result(AgentStatusCodes.Errors.JOB_DOES_NOT_EXIST).ThrowIfError());
+            new Result(0).ThrowIfError();
+            new Result(AgentStatusCodes.Warnings.JOB_DOES_NOT_EXIST).ThrowIfError();
+        }
+
+        [Fact]
+        public void PairListSurvivesCustomInfoOnTheWire()
+        {
+            CustomInfo info = new CustomInfo(null);
+            info.PairList["size"] = "42";
+            JobStatus status = new JobStatus { customInfo = info.ToCustomObjects() };
+            JobStatus back = null;
+            Serializer.FromXMLString(Serializer.ToXMLString(status), ref back);
+            Assert.Equal("42", new CustomInfo(back.customInfo).PairList["size"]);
+        }
+
+        [Fact]
+        public void ActivityEventKeysMatchByValueAndNewerComparesGreater()
+        {
+            AgentActivityEvent older = new AgentActivityEvent { Event = AgentActivityEvents.UPDATE_AVAILABLE, DateTime = new DateTime(2024, 5, 1, 10, 0, 0) };
+            AgentActivityEvent newer = new AgentActivityEvent { Event = AgentActivityEvents.UPDATE_AVAILABLE, @object = "", DateTime = new DateTime(2024, 5, 1, 10, 0, 1) };
+            Dictionary<AgentActivityEvent.EventKey, AgentActivityEvent> events = new Dictionary<AgentActivityEvent.EventKey, AgentActivityEvent>();
+            events[older.Key] = older;
+            Assert.True(events.ContainsKey(new AgentActivityEvent.EventKey(AgentActivityEvents.UPDATE_AVAILABLE, "", "")));
+            Assert.True(events.ContainsKey(newer.Key));
+            Assert.False(events.ContainsKey(new AgentActivityEvent.EventKey(AgentActivityEvents.UPDATE_AVAILABLE, "job")));
+            Assert.True(newer.CompareTo(older) > 0);
+            Assert.True(older.CompareTo(newer) < 0);
+        }
+
+        [Theory]
+        [InlineData("COMPLETED_WITH_WARNINGS", JobStatusResults.COMPLETED_WITH_WARNINGS)]
+        [InlineData("failed", JobStatusResults.FAILED)]
+        [InlineData("no such result", JobStatusResults.UNKNOWN)]
+        public void JobStatusResultParsesTheWireString(string wire, JobStatusResults expected)
+        {
+            Assert.Equal(expected, new JobStatus { result = wire }.Result);
+        }
+    }
+}
