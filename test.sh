@@ -6,8 +6,10 @@ export DOTNET_CLI_TELEMETRY_OPTOUT=1 DOTNET_NOLOGO=1 MONO_IOMAP=all
 PACKAGES="${NUGET_PACKAGES:-$HOME/.nuget/packages}"
 
 dotnet build tests/TalviVel.Tests/TalviVel.Tests.csproj -c Release -nologo -v q
+dotnet build examples/LibraryExample/LibraryExample.csproj -c Release -nologo -v q
 
 OUT=tests/TalviVel.Tests/bin/Release/net48
+stubs/win32/build.sh "$OUT"
 LOG="$(mktemp)"
 status=0
 xvfb-run -a mono "$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
