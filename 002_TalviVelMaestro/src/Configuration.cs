@@ -1,7 +1,5 @@
 using System;
 using Microsoft.Win32;
-using TalviVel.Shared.AgentClasses;
-using TalviVel.Shared.Constants;
 
 namespace TalviVel.Maestro
 {

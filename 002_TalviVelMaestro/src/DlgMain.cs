@@ -428,7 +428,8 @@ namespace TalviVel.Maestro
             m_powerMessageHandler = new PowerMessageHandler(m_agent, Handle);
             m_powerMessageHandler.ShutdownPrevented += m_powerMessageHandler_ShutdownPrevented;
 
-            // Set verbose for all handlers
+            // Set verbose for the agent and all handlers
+            m_agent.Verbose = verbose;
             m_activityEventsHandler.Verbose = verbose;
             m_backupStatusHandler.Verbose = verbose;
             m_networkHandler.Verbose = verbose;
@@ -726,7 +727,7 @@ namespace TalviVel.Maestro
 
         /// <summary>
         /// The key comes from enum member names. For example, a backup that failed looks up
-        /// "#status_JOB_STATUS_BACKUP_JOB_STATUS_FAILED", so renaming either enum member breaks the
+        /// "#status_BACKUP_FAILED", so renaming either enum member breaks the
         /// resource lookup.
         /// </summary>
         private string ConvertJobStatusResultToString(BackupStatusHandler.JobStatusResult result)
@@ -986,7 +987,7 @@ namespace TalviVel.Maestro
             // processing.
             switch (m.Msg)
             {
-                case NativeMethods.WM_QUERYENDSESSION:
+                case MaestroConstants.WM_QUERYENDSESSION:
                     {
                         try
                         {
@@ -1003,7 +1004,7 @@ namespace TalviVel.Maestro
                         }
                     }
                     break;
-                case NativeMethods.WM_POWERBROADCAST:
+                case MaestroConstants.WM_POWERBROADCAST:
                     {
                         bool requestSuspend = false;
                         bool queryResume = false;
@@ -1032,11 +1033,11 @@ namespace TalviVel.Maestro
 
                         if (IntPtr.Size == 4)
                         {
-                            queryResume = (m.WParam.ToInt32() == NativeMethods.PBT_APMRESUMEAUTOMATIC);
+                            queryResume = (m.WParam.ToInt32() == MaestroConstants.PBT_APMRESUMEAUTOMATIC);
                         }
                         else
                         {
-                            queryResume = (m.WParam.ToInt64() == NativeMethods.PBT_APMRESUMEAUTOMATIC);
+                            queryResume = (m.WParam.ToInt64() == MaestroConstants.PBT_APMRESUMEAUTOMATIC);
                         }
 
                         // Perform a check for missed backups shortly after system resumes

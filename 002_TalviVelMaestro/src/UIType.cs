@@ -6,6 +6,7 @@ namespace TalviVel.Maestro
     public enum UIType
     {
         WEB_AGENT_CONSOLE,
-        DESKTOP_AGENT
+        DESKTOP_AGENT,
+        DESKTOP_NO_HELP
     };
 }

@@ -38,7 +38,7 @@ namespace TalviVel.Maestro
             // Queries the agent, so AgentUnavailableException can propagate to callers of this
             // method.
             BackupStatusHandler.JobStatusResult result = m_backupStatusHandler.GetBackupResultWithHighestPriority();
-            if (m_isUpdateAvailable && (result == null || result.StatusResult != Constants.JobStatusResults.JOB_STATUS_FAILED))
+            if (m_isUpdateAvailable && (result == null || result.StatusResult != Constants.JobStatusResults.FAILED))
             {
                 ShowUpdateAvailable(m_latestUpdateSummary);
                 return;
@@ -139,7 +139,7 @@ namespace TalviVel.Maestro
         {
             // A missing or pending result counts as no result, and the tray shows the update or
             // ready state instead.
-            if ((result == null) || (result.StatusResult == Constants.JobStatusResults.JOB_STATUS_PENDING))
+            if ((result == null) || (result.StatusResult == Constants.JobStatusResults.IN_PROGRESS))
             {
                 if (m_isUpdateAvailable)
                 {
@@ -179,15 +179,15 @@ namespace TalviVel.Maestro
         {
             // Only failures get a balloon; the text depends on whether it was a backup or a
             // restore.
-            if (result != null && result.StatusResult == Constants.JobStatusResults.JOB_STATUS_FAILED)
+            if (result != null && result.StatusResult == Constants.JobStatusResults.FAILED)
             {
                 String text = String.Empty;
 
-                if (result.StatusType == Constants.JobStatusType.JOB_STATUS_BACKUP)
+                if (result.StatusType == Constants.JobStatusType.BACKUP)
                 {
                     text = Utility.GetString("#balloon_message_job_failed");
                 }
-                else if (result.StatusType == Constants.JobStatusType.JOB_STATUS_RESTORE)
+                else if (result.StatusType == Constants.JobStatusType.RESTORE)
                 {
                     text = Utility.GetString("#balloon_message_restore_failed");
                 }
@@ -204,10 +204,10 @@ namespace TalviVel.Maestro
             {
                 // Any of these four results shows the warning icon; everything else shows
                 // update-available or ready.
-                case Constants.JobStatusResults.JOB_STATUS_FAILED:
-                case Constants.JobStatusResults.JOB_STATUS_MISSED:
-                case Constants.JobStatusResults.JOB_STATUS_CANCELLED:
-                case Constants.JobStatusResults.JOB_STATUS_ABANDONED:
+                case Constants.JobStatusResults.FAILED:
+                case Constants.JobStatusResults.OVERDUE:
+                case Constants.JobStatusResults.CANCELLED:
+                case Constants.JobStatusResults.ABANDONED:
                     SetIconStatus(IconStatus.WARNING);
                     break;
                 default:

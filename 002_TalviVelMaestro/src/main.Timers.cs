@@ -144,7 +144,7 @@ namespace TalviVel.Maestro
                         BackupStatusHandler.JobStatusResult jobStatusResult = m_backupStatusHandler.GetStatusForLastRunJob();
                         ShowJobStatus(jobStatusResult);
 
-                        if ((jobStatusResult != null) && (jobStatusResult.StatusResult == Constants.JobStatusResults.JOB_STATUS_FAILED))
+                        if ((jobStatusResult != null) && (jobStatusResult.StatusResult == Constants.JobStatusResults.FAILED))
                         {
                             ShowJobFailedBalloon(jobStatusResult);
                         }

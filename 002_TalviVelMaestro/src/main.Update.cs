@@ -130,7 +130,7 @@ namespace TalviVel.Maestro
         private string AgentVersionToString(TalviVel.Shared.AgentAPI.SOAP.Version version)
         {
             string value = "";
-            value = version.Major + "." + version.Minor + version.Patch;
+            value = version.Major + "." + version.Minor + "." + version.Patch;
             return value;
         }
     }

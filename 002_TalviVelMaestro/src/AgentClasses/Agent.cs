@@ -2,12 +2,13 @@ using System;
 using TalviVel.Maestro.Exceptions;
 using TalviVel.Shared;
 using TalviVel.Shared.AgentAPI.SOAP;
-using TalviVel.Shared.Constants;
+using static TalviVel.Shared.Constants;
 using TalviVel.Shared.Windows;
-using Version = TalviVel.Shared.AgentAPI.SOAP.Version;
 
 namespace TalviVel.Maestro.AgentClasses
 {
+    using Version = TalviVel.Shared.AgentAPI.SOAP.Version;
+
     public class Agent : IAgent
     {
         #region Private Properties
@@ -205,7 +206,7 @@ namespace TalviVel.Maestro.AgentClasses
             {
                 // Starts each job as a backup. The returned process id is discarded, and the first
                 // failure aborts the remaining jobs.
-                Result result = internalAgent.startJob(job.jobId, JobOperationTypes.Backup.ToString(), null, out procId);
+                Result result = internalAgent.startJob(job.jobId, JobOperationTypes.BACKUP.ToString(), null, out procId);
                 result.ThrowIfError();
             }
         }
@@ -247,7 +248,7 @@ namespace TalviVel.Maestro.AgentClasses
             {
                 foreach (Process process in processes)
                 {
-                    if (process.progress.Status == ProcessStatusType.Running)
+                    if (process.progress.Status == ProcessStatusType.ACTIVE)
                     {
                         result = internalAgent.stopProcess(process.processId, false);
                         result.ThrowIfError();
@@ -259,7 +260,7 @@ namespace TalviVel.Maestro.AgentClasses
 
                 foreach (Process process in processes)
                 {
-                    if (process.progress.Status == ProcessStatusType.Running)
+                    if (process.progress.Status == ProcessStatusType.ACTIVE)
                     {
                         result = internalAgent.stopProcess(process.processId, true);
                         result.ThrowIfError();
@@ -295,8 +296,8 @@ namespace TalviVel.Maestro.AgentClasses
                     // skipped.
                     switch (process.progress.Status)
                     {
-                        case (ProcessStatusType.Ready):
-                        case (ProcessStatusType.Running):
+                        case (ProcessStatusType.LAUNCH):
+                        case (ProcessStatusType.ACTIVE):
                             break;
                         default:
                             continue;
@@ -309,13 +310,13 @@ namespace TalviVel.Maestro.AgentClasses
                     // active processes with 1 backup and 1 mount return 3.
                     switch (process.Command)
                     {
-                        case ProcessCommandType.BackupKey:
+                        case ProcessCommandType.BACKUP:
                             ++backups;
                             break;
-                        case ProcessCommandType.RestoreKey:
+                        case ProcessCommandType.RESTORE:
                             ++restores;
                             break;
-                        case ProcessCommandType.MountKey:
+                        case ProcessCommandType.MOUNT:
                             ++mounts;
                             break;
                         default:

@@ -1,13 +1,14 @@
 using System;
 using TalviVel.Shared.AgentAPI.SOAP;
-using TalviVel.Shared.Constants;
+using static TalviVel.Shared.Constants;
 using TalviVel.Maestro.Exceptions;
-using Version = TalviVel.Shared.AgentAPI.SOAP.Version;
 
 
 
 namespace TalviVel.Maestro.AgentClasses
 {
+    using Version = TalviVel.Shared.AgentAPI.SOAP.Version;
+
     public interface IAgent
     {
         bool Verbose

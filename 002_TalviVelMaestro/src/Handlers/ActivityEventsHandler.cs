@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using TalviVel.Shared.AgentAPI.SOAP;
-using TalviVel.Shared.Constants;
+using static TalviVel.Shared.Constants;
 using TalviVel.Maestro.AgentClasses;
 using TalviVel.Maestro.Exceptions;
 
@@ -121,7 +121,7 @@ namespace TalviVel.Maestro.Handlers
 
                 // Set for any UpdateFailed event in this poll, new or already stored, so a stored
                 // update notice survives while the agent still reports it.
-                if (activityEvent.Event == AgentActivityEvents.UpdateFailed)
+                if (activityEvent.Event == AgentActivityEvents.UPDATE_AVAILABLE)
                 {
                     bFound = true;
                 }
@@ -146,13 +146,13 @@ namespace TalviVel.Maestro.Handlers
             {
                 switch (eventToHandle.Event)
                 {
-                    case AgentActivityEvents.UpdateFailed:
+                    case AgentActivityEvents.UPDATE_AVAILABLE:
                         if (this.AgentUpdateAvailableDelegates != null)
                         {
                             this.AgentUpdateAvailableDelegates();
                         }
                         break;
-                    case AgentActivityEvents.SettingsUpdated:
+                    case AgentActivityEvents.GLOBAL_CONFIG_UPDATED:
                         if (this.AgentSettingsUpdatedDelegates != null)
                         {
                             this.AgentSettingsUpdatedDelegates();
@@ -168,7 +168,7 @@ namespace TalviVel.Maestro.Handlers
         /// </summary>
         private bool HasUpdateActivityAlreadyBeenDetected()
         {
-            AgentActivityEvent.EventKey key = new AgentActivityEvent.EventKey(AgentActivityEvents.UpdateFailed, "", "");
+            AgentActivityEvent.EventKey key = new AgentActivityEvent.EventKey(AgentActivityEvents.UPDATE_AVAILABLE, "", "");
             
             if( this.events.ContainsKey( key ) )
             {
@@ -182,7 +182,7 @@ namespace TalviVel.Maestro.Handlers
 
         private void RemoveUpdateActivity()
         {
-            AgentActivityEvent.EventKey key = new AgentActivityEvent.EventKey(AgentActivityEvents.UpdateFailed, "", "");
+            AgentActivityEvent.EventKey key = new AgentActivityEvent.EventKey(AgentActivityEvents.UPDATE_AVAILABLE, "", "");
 
             this.events.Remove( key );
         }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using TalviVel.Maestro.AgentClasses;
 using TalviVel.Maestro.Exceptions;
 using TalviVel.Shared.AgentAPI.SOAP;
-using TalviVel.Shared.Constants;
+using static TalviVel.Shared.Constants;
 
 namespace TalviVel.Maestro.Handlers
 {    
@@ -84,14 +84,14 @@ namespace TalviVel.Maestro.Handlers
             // Higher numbers rank as worse. Aborted and Stopped tie at 5, and every value passed
             // to CompareStatusResult must be a key here or the lookup throws.
             this.priorityMap = new Dictionary<JobStatusResults, uint>();
-            this.priorityMap.Add(JobStatusResults.None, (uint)0);
-            this.priorityMap.Add(JobStatusResults.Success, (uint)1);
-            this.priorityMap.Add(JobStatusResults.Partial, (uint)2);
-            this.priorityMap.Add(JobStatusResults.Failed, (uint)3);
-            this.priorityMap.Add(JobStatusResults.Missed, (uint)4);
-            this.priorityMap.Add(JobStatusResults.Aborted, (uint)5);
-            this.priorityMap.Add(JobStatusResults.Stopped, (uint)5);
-            this.priorityMap.Add(JobStatusResults.Crashed, (uint)6);
+            this.priorityMap.Add(JobStatusResults.UNKNOWN, (uint)0);
+            this.priorityMap.Add(JobStatusResults.COMPLETED, (uint)1);
+            this.priorityMap.Add(JobStatusResults.COMPLETED_WITH_ERRORS, (uint)2);
+            this.priorityMap.Add(JobStatusResults.FAILED, (uint)3);
+            this.priorityMap.Add(JobStatusResults.OVERDUE, (uint)4);
+            this.priorityMap.Add(JobStatusResults.CANCELLED, (uint)5);
+            this.priorityMap.Add(JobStatusResults.STOPPED, (uint)5);
+            this.priorityMap.Add(JobStatusResults.CRASHED, (uint)6);
         }
 
         public bool Verbose
@@ -139,14 +139,14 @@ namespace TalviVel.Maestro.Handlers
         /// </summary>
         private void UpdateJobStatus(JobStatus jobStatus)
         {
-            if (jobStatus.Result == JobStatusResults.Success && jobStatus.errors > 0)
+            if (jobStatus.Result == JobStatusResults.COMPLETED && jobStatus.errors > 0)
             {
-                jobStatus.Result = JobStatusResults.Partial;
+                jobStatus.Result = JobStatusResults.COMPLETED_WITH_ERRORS;
             }
 
-            if (jobStatus.Result == JobStatusResults.Crashed || jobStatus.Result == JobStatusResults.Stopped)
+            if (jobStatus.Result == JobStatusResults.CRASHED || jobStatus.Result == JobStatusResults.STOPPED)
             {
-                jobStatus.Result = JobStatusResults.Aborted;
+                jobStatus.Result = JobStatusResults.CANCELLED;
             }
         }
 
@@ -170,7 +170,7 @@ namespace TalviVel.Maestro.Handlers
             this.backupSummaryWithHighestPriority = null;
 
             string targetJobName = string.Empty;
-            JobStatusResults targetResult = JobStatusResults.None;
+            JobStatusResults targetResult = JobStatusResults.UNKNOWN;
             try
             {
                 //Is the VVAgent running? Fail if not.
@@ -186,21 +186,21 @@ namespace TalviVel.Maestro.Handlers
                 {
                     try
                     {
-                        jobStatus = this.agent.LoadJobStatus(job, JobStatusType.Backup);
+                        jobStatus = this.agent.LoadJobStatus(job, JobStatusType.BACKUP);
                     }
                     catch
                     {
                         continue;
                     }
 
-                    if ((jobStatus != null) && jobStatus.Result != JobStatusResults.None)
+                    if ((jobStatus != null) && jobStatus.Result != JobStatusResults.UNKNOWN)
                     {
                         this.UpdateJobStatus(jobStatus);
                         // Aborted ends the scan at once and is returned even if later jobs have
                         // not been checked.
-                        if (jobStatus.Result == JobStatusResults.Aborted)
+                        if (jobStatus.Result == JobStatusResults.CANCELLED)
                         {
-                            this.backupSummaryWithHighestPriority = new JobStatusResult(job.name, JobStatusResults.Aborted, JobStatusType.Backup);
+                            this.backupSummaryWithHighestPriority = new JobStatusResult(job.name, JobStatusResults.CANCELLED, JobStatusType.BACKUP);
                             return this.backupSummaryWithHighestPriority;
                         }
 
@@ -208,7 +208,7 @@ namespace TalviVel.Maestro.Handlers
                         // as Missed (4), above Failed (3).
                         if (this.IsBackupOverdue(jobStatus))
                         {
-                            jobStatus.Result = JobStatusResults.Missed;                            
+                            jobStatus.Result = JobStatusResults.OVERDUE;                            
                         }
                                                 
                         // A strict greater-than keeps the first job found when two jobs share a
@@ -229,11 +229,11 @@ namespace TalviVel.Maestro.Handlers
             }
 
             // None of the backup jobs have been run.
-            if (targetResult == JobStatusResults.None)
+            if (targetResult == JobStatusResults.UNKNOWN)
                 this.backupSummaryWithHighestPriority = null;
             else
             {
-                this.backupSummaryWithHighestPriority = new JobStatusResult(targetJobName, targetResult, JobStatusType.Backup);
+                this.backupSummaryWithHighestPriority = new JobStatusResult(targetJobName, targetResult, JobStatusType.BACKUP);
             }
 
             return this.backupSummaryWithHighestPriority;
@@ -265,7 +265,7 @@ namespace TalviVel.Maestro.Handlers
                 {
                     try
                     {
-                        serverStatus = this.agent.LoadJobStatus(job, JobStatusType.Backup);
+                        serverStatus = this.agent.LoadJobStatus(job, JobStatusType.BACKUP);
                     }
                     catch
                     {
@@ -273,7 +273,7 @@ namespace TalviVel.Maestro.Handlers
                     }
                     try
                     {
-                        liveUpdateStatus = this.agent.LoadJobStatus(job, JobStatusType.LiveUpdate);
+                        liveUpdateStatus = this.agent.LoadJobStatus(job, JobStatusType.LIVE_UPDATE);
                     }
                     catch
                     {

@@ -1,7 +1,4 @@
 using TalviVel.Maestro.AgentClasses;
-using TalviVel.Maestro.Agent;
-using TalviVel.Maestro.Agent.Jobs;
-using TalviVel.Maestro.Agent.Xml;
 
 using TalviVel.Maestro.Dialogs;
 using TalviVel.Maestro.Network;
@@ -17,4 +14,66 @@ namespace TalviVel.Maestro.Handlers
     /// cleared list from an empty one.
     /// </summary>
     public enum ProcessStatus { PROCESSES_RUNNING, PROCESSES_COMPLETED, PROCESSES_CLEARED, NO_RUNNING_PROCESSES };
+
+    /// <summary>
+    /// Checks the network through the adapter and tells a return from DISCONNECTED apart.
+    /// </summary>
+    public class NetworkHandler
+    {
+        private bool verbose = false;
+        private INetworkAdapter networkAdapter;
+        private NetworkStatus lastNetworkCheckResult;
+        private bool isNetworkUp;
+
+        public NetworkHandler()
+        {
+            networkAdapter = new NetworkAdapter();
+            lastNetworkCheckResult = NetworkStatus.CONNECTED;
+            isNetworkUp = true;
+        }
+
+        public bool Verbose
+        {
+            set
+            {
+                verbose = value;
+                networkAdapter.Verbose = value;
+            }
+        }
+
+        public NetworkStatus LastNetworkCheckResult
+        {
+            get { return lastNetworkCheckResult; }
+        }
+
+        /// <summary>
+        /// True until a check finds the network down.
+        /// </summary>
+        public bool IsNetworkUp
+        {
+            get { return isNetworkUp; }
+        }
+
+        public NetworkStatus CheckNetworkStatus()
+        {
+            if (!networkAdapter.CheckNetworkStatus())
+            {
+                lastNetworkCheckResult = NetworkStatus.DISCONNECTED;
+                Utility.LogMessage(verbose, "#log_Network_Down");
+            }
+            else if (lastNetworkCheckResult == NetworkStatus.DISCONNECTED)
+            {
+                lastNetworkCheckResult = NetworkStatus.CONNECTION_BACK_UP;
+                Utility.LogMessage(verbose, "#log_Network_Up");
+            }
+            else
+            {
+                lastNetworkCheckResult = NetworkStatus.CONNECTED;
+            }
+
+            isNetworkUp = (lastNetworkCheckResult != NetworkStatus.DISCONNECTED);
+            Utility.LogMessage(verbose, string.Format(Utility.GetString("#log_network_state"), lastNetworkCheckResult));
+            return lastNetworkCheckResult;
+        }
+    }
 }

@@ -61,7 +61,7 @@ namespace TalviVel.Maestro.Handlers {
                 }
                 else if (count == 0)
                 {
-                    if (ProcessStatus.NO_RUNNING_PROCESSES == processStatus)
+                    if (ProcessStatus.PROCESSES_RUNNING == processStatus)
                     {
                         processStatus = ProcessStatus.PROCESSES_COMPLETED;
                     }

@@ -4,7 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 using TalviVel.Shared;
 using TalviVel.Shared.AgentAPI.SOAP;
-using TalviVel.Shared.Constants;
+using static TalviVel.Shared.Constants;
 using TalviVel.Maestro.Exceptions;
 using TalviVel.Maestro.AgentClasses;
 
@@ -262,7 +262,7 @@ namespace TalviVel.Maestro.Handlers
                 if (this.agent.IsVVAgentRunning() == false)
                     throw new AgentUnavailableException();
 
-                agent.SetSchedulerState(SchedulerState.Running);
+                agent.SetSchedulerState(SchedulerState.ACTIVE);
             }
             catch (Exception ex)
             {
@@ -283,7 +283,7 @@ namespace TalviVel.Maestro.Handlers
                 if (this.agent.IsVVAgentRunning() == false)
                     throw new AgentUnavailableException();
 
-                agent.SetSchedulerState(SchedulerState.Stopped);
+                agent.SetSchedulerState(SchedulerState.PAUSED);
             }
             catch (Exception ex)
             {

@@ -1844,7 +1844,10 @@ namespace TalviVel.Shared
             NOT_RUN = 14,
             COMPLETED_WITH_ERRORS = 15,
             COMPLETED_WITH_WARNINGS = 16,
-            OVERDUE = 17
+            OVERDUE = 17,
+            STOPPED = 18,
+            CRASHED = 19,
+            ABANDONED = 20
         }
 
         public enum JobStatusType
@@ -1854,7 +1857,8 @@ namespace TalviVel.Shared
             RESTORE = 1,
             MOUNT = 2,
             RVMR_MOUNT = 3,
-            VERIFY = 4
+            VERIFY = 4,
+            LIVE_UPDATE = 5
         }
 
         // Do NOT insert a value into the middle of the list.
