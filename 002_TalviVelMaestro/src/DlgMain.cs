@@ -494,9 +494,13 @@ namespace TalviVel.Maestro
         /// <param name="e"></param>
         private void DlgMain_Resize(object sender, EventArgs e)
         {
-            // Runs on every resize, including a restore from minimized, so the form never stays on
-            // screen.
-            hideDialog();
+            // Runs on every resize that shows the form, including a restore from minimized, so the
+            // form never stays on screen. Under Mono hideDialog's own style changes raise Resize
+            // again, so a hidden form is left alone.
+            if (this.Visible)
+            {
+                hideDialog();
+            }
         }
 
         /// <summary>
@@ -551,6 +555,9 @@ namespace TalviVel.Maestro
 
             StopTimers();
             Utility.LogMessage(verbose, "#log_app_finished");
+            // Taken out of the tray while the display is still open: under Mono the icon's
+            // finalizer can't do it after the message loop has ended.
+            notifyIcon.Visible = false;
             Application.Exit();
         }
 
