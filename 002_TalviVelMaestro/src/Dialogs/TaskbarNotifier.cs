@@ -309,6 +309,21 @@ namespace TalviVel.Maestro.Dialogs
             ControlBox = false;
         }
 
+        /// <summary>
+        /// Windows adds WS_EX_DLGMODALFRAME (0x1) for ShowIcon = false to bordered forms only, Mono
+        /// to every form. Its 3 px frame would leave this borderless dialog a negative client
+        /// height below 6 px, which X11 cannot paint.
+        /// </summary>
+        protected override CreateParams CreateParams
+        {
+            get
+            {
+                CreateParams cp = base.CreateParams;
+                cp.ExStyle &= ~0x1;
+                return cp;
+            }
+        }
+
         public void Show(string header, string content, string urlText, string urlValue)
         {
             lblTitle.Text = Utility.GetString("#product_title");
