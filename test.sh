@@ -3,6 +3,8 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 export DOTNET_CLI_TELEMETRY_OPTOUT=1 DOTNET_NOLOGO=1 MONO_IOMAP=all
+# An empty registry of its own: a browser registered for ./start.sh is not started by the tests.
+export MONO_REGISTRY_PATH="$(mktemp -d)"
 PACKAGES="${NUGET_PACKAGES:-$HOME/.nuget/packages}"
 
 dotnet build tests/TalviVel.Tests/TalviVel.Tests.csproj -c Release -nologo -v q
