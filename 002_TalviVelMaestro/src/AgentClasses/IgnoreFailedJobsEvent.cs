@@ -27,15 +27,28 @@ namespace TalviVel.Maestro.AgentClasses
         /// </summary>
         private IntPtr eventHandle;
 
+        /// <summary>
+        /// The shared event this object opens, sets and closes.
+        /// </summary>
+        private readonly string eventName;
+
         #endregion Private Properties
         #region Constructors
 
         /// <summary>
         /// Initialize internal variables.
         /// </summary>
-        public IgnoreFailedJobsEvent()
+        public IgnoreFailedJobsEvent() : this(IGNORE_FAILED_JOBS_EVENT)
+        {
+        }
+
+        /// <summary>
+        /// For another of the agent's ignore events (IgnoreMissedJobsEvent).
+        /// </summary>
+        protected IgnoreFailedJobsEvent(string eventName)
         {
             this.eventHandle = IntPtr.Zero;
+            this.eventName = eventName;
         }
         #endregion
 
@@ -44,14 +57,14 @@ namespace TalviVel.Maestro.AgentClasses
             // Only opens an existing named event in the Global namespace and never creates one. If
             // the agent has not created it, the handle is Zero and an AgentEventException carries
             // the name and Win32 error code.
-            this.eventHandle = Event.OpenEvent(WinNT.EVENT_ALL_ACCESS, false, IGNORE_FAILED_JOBS_EVENT);
+            this.eventHandle = Event.OpenEvent(WinNT.EVENT_ALL_ACCESS, false, this.eventName);
 
             if (this.eventHandle == IntPtr.Zero)
             {
                 int errorCode = Marshal.GetLastWin32Error();
 
                 string message = Utility.GetString("#log_scheduler_failed_to_open_event");
-                message = string.Format(message, IGNORE_FAILED_JOBS_EVENT, errorCode);
+                message = string.Format(message, this.eventName, errorCode);
 
                 throw new AgentEventException(message);    
             }
@@ -68,7 +81,7 @@ namespace TalviVel.Maestro.AgentClasses
                 int errorCode = Marshal.GetLastWin32Error();
 
                 string message = Utility.GetString("#log_scheduler_failed_to_set_event");
-                message = string.Format(message, IGNORE_FAILED_JOBS_EVENT, errorCode);
+                message = string.Format(message, this.eventName, errorCode);
 
                 throw new AgentEventException(message);
             }
@@ -85,7 +98,7 @@ namespace TalviVel.Maestro.AgentClasses
                 int errorCode = Marshal.GetLastWin32Error();
 
                 string message = Utility.GetString("#log_scheduler_failed_to_close_event");
-                message = string.Format(message, IGNORE_FAILED_JOBS_EVENT, errorCode);
+                message = string.Format(message, this.eventName, errorCode);
 
                 throw new AgentEventException(message);
             }

@@ -1,9 +1,3 @@
-using System;
-using System.Runtime.InteropServices;
-
-using TalviVel.Shared.Windows;
-using TalviVel.Maestro.Exceptions;
-
 namespace TalviVel.Maestro.AgentClasses
 {
     /// <summary>
@@ -11,85 +5,17 @@ namespace TalviVel.Maestro.AgentClasses
     /// missed jobs.  This is for missed jobs that will not be started
     /// or jobs for which the user has denied consent to start.  Opening it
     /// is also the test for a running agent (Agent.IsVVAgentRunning).
+    /// It opens, sets and closes like IgnoreFailedJobsEvent, on its own event.
     /// </summary>
-    public class IgnoreMissedJobsEvent : IAgentEvent
+    public class IgnoreMissedJobsEvent : IgnoreFailedJobsEvent
     {
-        #region Private Constant Properties
-
         /// <summary>
         /// Name of the shared event associated with ignoring missed jobs.
         /// </summary>
         private const string IGNORE_MISSED_JOBS_EVENT = @"Global\VVAGENT_IGNORE_MISSED_JOBS_7C485281-058A-4b9c-B329-2F72184A2BB7";
-        #endregion Private Constant Properties
-        #region Private Properties
 
-        /// <summary>
-        /// IntPtr.Zero means no handle is open. Set and Close depend on a successful Open first.
-        /// </summary>
-        private IntPtr eventHandle;
-
-        #endregion Private Properties
-        #region Constructors
-
-        /// <summary>
-        /// Initialize internal variables.
-        /// </summary>
-        public IgnoreMissedJobsEvent()
+        public IgnoreMissedJobsEvent() : base(IGNORE_MISSED_JOBS_EVENT)
         {
-            this.eventHandle = IntPtr.Zero;
         }
-        #endregion
-
-        public void Open()
-        {
-            // Only opens an existing named event in the Global namespace and never creates one. If
-            // the agent has not created it, the handle is Zero and an AgentEventException carries
-            // the name and Win32 error code.
-            this.eventHandle = Event.OpenEvent(WinNT.EVENT_ALL_ACCESS, false, IGNORE_MISSED_JOBS_EVENT);
-
-            if (this.eventHandle == IntPtr.Zero)
-            {
-                int errorCode = Marshal.GetLastWin32Error();
-
-                string message = Utility.GetString("#log_scheduler_failed_to_open_event");
-                message = string.Format(message, IGNORE_MISSED_JOBS_EVENT, errorCode);
-
-                throw new AgentEventException(message);    
-            }
-        }
-
-        public void Set()
-        {
-            // With a Zero handle this call fails and raises AgentEventException, so Open must come
-            // first.
-            bool eventSet = Event.SetEvent(this.eventHandle);
-
-            if (!eventSet)
-            {
-                int errorCode = Marshal.GetLastWin32Error();
-
-                string message = Utility.GetString("#log_scheduler_failed_to_set_event");
-                message = string.Format(message, IGNORE_MISSED_JOBS_EVENT, errorCode);
-
-                throw new AgentEventException(message);
-            }
-        }
-
-        public void Close()
-        {
-            // Close does not reset eventHandle, so the field still holds the closed value
-            // afterwards.
-            bool handleClosed = Kernel.CloseHandle(this.eventHandle);
-
-            if (!handleClosed)
-            {
-                int errorCode = Marshal.GetLastWin32Error();
-
-                string message = Utility.GetString("#log_scheduler_failed_to_close_event");
-                message = string.Format(message, IGNORE_MISSED_JOBS_EVENT, errorCode);
-
-                throw new AgentEventException(message);
-            }
-        }
-    }   
+    }
 }
