@@ -54,11 +54,7 @@ namespace TalviVel.Tests
             {
                 listener.GetContextAsync().ContinueWith(t =>
                 {
-                    byte[] answer = Encoding.UTF8.GetBytes(
-                        "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" +
-                        "<loadJobListResponse xmlns=\"urn:buagent-management\" xmlns:d=\"urn:agent-management-data-structures\">" +
-                        "<result><d:status>0</d:status></result><entries><d:jobId>j1</d:jobId></entries>" +
-                        "</loadJobListResponse></soap:Body></soap:Envelope>");
+                    byte[] answer = Encoding.UTF8.GetBytes(SoapTests.LoadJobListAnswer);
                     t.Result.Response.ContentType = "text/xml; charset=utf-8";
                     t.Result.Response.OutputStream.Write(answer, 0, answer.Length);
                     t.Result.Response.Close();
@@ -77,7 +73,7 @@ namespace TalviVel.Tests
                 Assert.Null(completed.Error);
                 Assert.Equal("mine", completed.UserState);
                 Assert.True(completed.Result.IsSuccess);
-                Assert.Equal("j1", Assert.Single(completed.entries).jobId);
+                Assert.Equal(new[] { "j1", "j2" }, Array.ConvertAll(completed.entries, j => j.jobId));
             }
             finally
             {

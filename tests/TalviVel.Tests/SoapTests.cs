@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using TalviVel.Shared;
@@ -16,7 +15,7 @@ namespace TalviVel.Tests
     {
         // The agent's answer in the proxy's wire form: wrapper and parameters in urn:buagent-management,
         // the data types' members in urn:agent-management-data-structures.
-        private const string LoadJobListAnswer =
+        internal const string LoadJobListAnswer =
             "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" +
             "<loadJobListResponse xmlns=\"urn:buagent-management\" xmlns:d=\"urn:agent-management-data-structures\">" +
             "<result><d:status>0</d:status></result>" +
@@ -27,13 +26,8 @@ namespace TalviVel.Tests
         [Fact]
         public void LoadJobListReadsTheAgentsJobs()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
+            string url;
+            HttpListener listener = LibraryJobTests.Listen(out url);
             try
             {
                 Task<string> serve = listener.GetContextAsync().ContinueWith(t =>
@@ -45,7 +39,7 @@ namespace TalviVel.Tests
                     t.Result.Response.Close();
                     return request;
                 });
-                buagent_management agent = new buagent_management { Url = "http://127.0.0.1:" + port + "/", Timeout = 10000 };
+                buagent_management agent = new buagent_management { Url = url, Timeout = 10000 };
                 JobInfo[] jobs;
                 Assert.True(agent.loadJobList("v1", out jobs).IsSuccess);
                 Assert.Equal(new[] { "j1", "j2" }, Array.ConvertAll(jobs, j => j.jobId));
