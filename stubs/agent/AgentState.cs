@@ -208,7 +208,8 @@ namespace TalviVel.AgentStandIn
         {
             JobInfo info = new JobInfo();
             info.jobId = jobId;
-            info.name = FindJob(jobId) != null ? FindJob(jobId).name : null;
+            StateFile.Job job = FindJob(jobId);
+            info.name = job != null ? job.name : null;
             return info;
         }
 
