@@ -72,6 +72,16 @@ namespace TalviVel.Tests
         }
 
         [Fact]
+        public void SystemInfoCertificateStatusSurvivesTheWire()
+        {
+            SystemInfo info = new SystemInfo { VSphereCertificateVerifyStatus = Constants.SysteminfoPairListValueItems.VSPHERE_CERT_VERIFY_FAILURE };
+            SystemInfo back = null;
+            Serializer.FromXMLString(Serializer.ToXMLString(info), ref back);
+            Assert.Equal(Constants.SysteminfoPairListValueItems.VSPHERE_CERT_VERIFY_FAILURE, back.VSphereCertificateVerifyStatus);
+            Assert.Equal(Constants.SysteminfoPairListValueItems.UNDEFINED, back.VaultCertificateVerifyStatus);
+        }
+
+        [Fact]
         public void ActivityEventKeysMatchByValueAndNewerComparesGreater()
         {
             AgentActivityEvent older = new AgentActivityEvent { Event = AgentActivityEvents.UPDATE_AVAILABLE, DateTime = new DateTime(2024, 5, 1, 10, 0, 0) };

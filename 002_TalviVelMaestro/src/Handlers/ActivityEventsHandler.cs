@@ -119,7 +119,7 @@ namespace TalviVel.Maestro.Handlers
                     eventsToHandle.Add(activityEvent);
                 }
 
-                // Set for any UpdateFailed event in this poll, new or already stored, so a stored
+                // Set for any UPDATE_AVAILABLE event in this poll, new or already stored, so a stored
                 // update notice survives while the agent still reports it.
                 if (activityEvent.Event == AgentActivityEvents.UPDATE_AVAILABLE)
                 {
@@ -130,7 +130,7 @@ namespace TalviVel.Maestro.Handlers
             // if no update failure is present then remove the update activity
             if (bFound == false && HasUpdateActivityAlreadyBeenDetected() == true)
             {
-                // Dropping the stored key lets a later UpdateFailed count as new again and raise
+                // Dropping the stored key lets a later UPDATE_AVAILABLE count as new again and raise
                 // AgentUpdateAvailable once more.
                 this.RemoveUpdateActivity();
 
@@ -163,7 +163,7 @@ namespace TalviVel.Maestro.Handlers
         }
 
         /// <summary>
-        /// Looks up UpdateFailed under a key with empty strings; it matches only if the agent's
+        /// Looks up UPDATE_AVAILABLE under a key with empty strings; it matches only if the agent's
         /// events are keyed the same way.
         /// </summary>
         private bool HasUpdateActivityAlreadyBeenDetected()

@@ -81,7 +81,7 @@ namespace TalviVel.Maestro.Handlers
             }
 
             this.agent = agent;
-            // Higher numbers rank as worse. Aborted and Stopped tie at 5, and every value passed
+            // Higher numbers rank as worse. CANCELLED and Stopped tie at 5, and every value passed
             // to CompareStatusResult must be a key here or the lookup throws.
             this.priorityMap = new Dictionary<JobStatusResults, uint>();
             this.priorityMap.Add(JobStatusResults.UNKNOWN, (uint)0);
@@ -135,7 +135,7 @@ namespace TalviVel.Maestro.Handlers
 
         /// <summary>
         /// Alters the status object in place: a success with errors becomes Partial, and Crashed or
-        /// Stopped become Aborted.
+        /// Stopped become CANCELLED.
         /// </summary>
         private void UpdateJobStatus(JobStatus jobStatus)
         {
@@ -196,7 +196,7 @@ namespace TalviVel.Maestro.Handlers
                     if ((jobStatus != null) && jobStatus.Result != JobStatusResults.UNKNOWN)
                     {
                         this.UpdateJobStatus(jobStatus);
-                        // Aborted ends the scan at once and is returned even if later jobs have
+                        // CANCELLED ends the scan at once and is returned even if later jobs have
                         // not been checked.
                         if (jobStatus.Result == JobStatusResults.CANCELLED)
                         {
@@ -204,8 +204,8 @@ namespace TalviVel.Maestro.Handlers
                             return this.backupSummaryWithHighestPriority;
                         }
 
-                        // Overdue replaces any other result with Missed, so an old failure ranks
-                        // as Missed (4), above Failed (3).
+                        // Overdue replaces any other result with OVERDUE, so an old failure ranks
+                        // as OVERDUE (4), above Failed (3).
                         if (this.IsBackupOverdue(jobStatus))
                         {
                             jobStatus.Result = JobStatusResults.OVERDUE;                            
@@ -311,7 +311,7 @@ namespace TalviVel.Maestro.Handlers
                 }
                 else
                 {
-                    // The Missed check is not applied here, so an old status keeps its stored
+                    // The OVERDUE check is not applied here, so an old status keeps its stored
                     // result.
                     this.UpdateJobStatus(targetJobStatus);
 

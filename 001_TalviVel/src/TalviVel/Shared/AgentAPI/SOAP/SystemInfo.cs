@@ -269,6 +269,38 @@ namespace TalviVel.Shared.AgentAPI.SOAP
         private NamedList[] propertiesField;
         
         private CustomObject[] customInfoField;
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public TalviVel.Shared.Constants.SysteminfoPairListValueItems VaultCertificateVerifyStatus {
+            get {
+                var ci = new CustomInfo(this.customInfo);
+                var pl = ci.PairList;
+                var strValue = pl[TalviVel.Shared.Constants.SysteminfoPairListFieldItems.VAULT_CERT_VERIFY_STATUS.ToString()];
+                return TalviVel.Shared.Constants.Parse.SysteminfoPairListValueItems(strValue);
+            }
+            set {
+                var ci = new CustomInfo(this.customInfo);
+                var pl = ci.PairList;
+                pl[TalviVel.Shared.Constants.SysteminfoPairListFieldItems.VAULT_CERT_VERIFY_STATUS.ToString()] = value.ToString();
+                this.customInfo = ci.ToCustomObjects();
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public TalviVel.Shared.Constants.SysteminfoPairListValueItems VSphereCertificateVerifyStatus {
+            get {
+                var ci = new CustomInfo(this.customInfo);
+                var pl = ci.PairList;
+                var strValue = pl[TalviVel.Shared.Constants.SysteminfoPairListFieldItems.VSPHERE_CERT_VERIFY_STATUS.ToString()];
+                return TalviVel.Shared.Constants.Parse.SysteminfoPairListValueItems(strValue);
+            }
+            set {
+                var ci = new CustomInfo(this.customInfo);
+                var pl = ci.PairList;
+                pl[TalviVel.Shared.Constants.SysteminfoPairListFieldItems.VSPHERE_CERT_VERIFY_STATUS.ToString()] = value.ToString();
+                this.customInfo = ci.ToCustomObjects();
+            }
+        }
         
         /// <remarks/>
         public string systemName {
