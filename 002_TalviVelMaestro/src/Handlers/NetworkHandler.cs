@@ -23,13 +23,11 @@ namespace TalviVel.Maestro.Handlers
         private bool verbose = false;
         private INetworkAdapter networkAdapter;
         private NetworkStatus lastNetworkCheckResult;
-        private bool isNetworkUp;
 
         public NetworkHandler()
         {
             networkAdapter = new NetworkAdapter();
             lastNetworkCheckResult = NetworkStatus.CONNECTED;
-            isNetworkUp = true;
         }
 
         public bool Verbose
@@ -51,7 +49,7 @@ namespace TalviVel.Maestro.Handlers
         /// </summary>
         public bool IsNetworkUp
         {
-            get { return isNetworkUp; }
+            get { return lastNetworkCheckResult != NetworkStatus.DISCONNECTED; }
         }
 
         public NetworkStatus CheckNetworkStatus()
@@ -71,7 +69,6 @@ namespace TalviVel.Maestro.Handlers
                 lastNetworkCheckResult = NetworkStatus.CONNECTED;
             }
 
-            isNetworkUp = (lastNetworkCheckResult != NetworkStatus.DISCONNECTED);
             Utility.LogMessage(verbose, string.Format(Utility.GetString("#log_network_state"), lastNetworkCheckResult));
             return lastNetworkCheckResult;
         }
