@@ -118,7 +118,7 @@ namespace TalviVel.I18N
         public Parameter(double param)
         {
             Type = ParameterType.DOUBLE;
-            Value = param.ToString();
+            Value = param.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }
 
 
