@@ -37,6 +37,14 @@ namespace TalviVel.Shared.AgentAPI.SOAP
             {
                 var cInfo = new CustomInfo(this.customInfo);
                 var pl = cInfo.NamedLists[Constants.JobStatusNamedListItems.ATTRIBUTES.ToString()];
+                foreach (Constants.JobStatusAttributes old in
+                    Enum.GetValues(typeof(Constants.JobStatusAttributes)))
+                {
+                    if (Enum.IsDefined(typeof(RansomwareStatus), old.ToString()))
+                    {
+                        pl.Remove(old.ToString());
+                    }
+                }
                 switch (value)
                 {
                     case RansomwareStatus.RANSOMWARE_DETECTED:
