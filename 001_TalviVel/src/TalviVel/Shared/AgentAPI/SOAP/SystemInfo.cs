@@ -150,12 +150,12 @@ namespace TalviVel.Shared.AgentAPI.SOAP
 
         public bool IsAtLeastVersion(short majorVersion, short minorVersion)
         {
-            return this.IsAtLeastVersion(majorVersion) && (agentMinorVersion >= minorVersion);
+            return this.IsAtLeastVersion(majorVersion) && (agentMajorVersion != majorVersion || agentMinorVersion >= minorVersion);
         }
 
         public bool IsAtLeastVersion(short majorVersion, short minorVersion, short patchVersion)
         {
-            return this.IsAtLeastVersion(majorVersion, minorVersion) && (agentPatchVersion >= patchVersion);
+            return this.IsAtLeastVersion(majorVersion, minorVersion) && (agentMajorVersion != majorVersion || agentMinorVersion != minorVersion || agentPatchVersion >= patchVersion);
         }
 
         public bool IsAtLeastVersion(short majorVersion, short minorVersion, short patchVersion, string buildNumber)
@@ -165,7 +165,11 @@ namespace TalviVel.Shared.AgentAPI.SOAP
             // this is all we can do.
             string[] splitVersion = this.agentVersion.Split('.');
             string ActualBuildNumber = splitVersion[splitVersion.Length - 1];
-            return this.IsAtLeastVersion(majorVersion, minorVersion, patchVersion) && (ActualBuildNumber.CompareTo(buildNumber) >= 0);
+            long actualBuild, requiredBuild;
+            int buildComparison = (long.TryParse(ActualBuildNumber, out actualBuild) && long.TryParse(buildNumber, out requiredBuild))
+                ? actualBuild.CompareTo(requiredBuild)
+                : ActualBuildNumber.CompareTo(buildNumber);
+            return this.IsAtLeastVersion(majorVersion, minorVersion, patchVersion) && (agentMajorVersion != majorVersion || agentMinorVersion != minorVersion || agentPatchVersion != patchVersion || buildComparison >= 0);
         }
 
         public bool IsAtLeastVersion(short majorVersion, short minorVersion, short patchVersion, short buildNumber)
