@@ -203,6 +203,13 @@ namespace TalviVel.Shared.AgentAPI.SOAP
             {
                 var ci = new CustomInfo(this.customInfo);
                 var namedList = ci.NamedLists[Constants.JobStatusNamedListItems.ATTRIBUTES.ToString()];
+                foreach (Constants.JobStatusAttributes jobStatusAttrib in Enum.GetValues(typeof(Constants.JobStatusAttributes)))
+                {
+                    if (Enum.IsDefined(typeof(RansomwareStatus), jobStatusAttrib.ToString()))
+                    {
+                        namedList.Remove(jobStatusAttrib.ToString());
+                    }
+                }
                 switch (value)
                 {
                     case RansomwareStatus.RANSOMWARE_DETECTED:
