@@ -182,7 +182,7 @@ namespace TalviVel.Shared.AgentAPI.SOAP
                 if (this.customInfo != null) {
                     var ci = new CustomInfo(this.customInfo);
                     var namedList = ci.NamedLists[RestoreBrowseTypePropertyName];
-                    if (namedList != null && namedList.values.Length > 0) {
+                    if (namedList != null && namedList.values != null && namedList.values.Length > 0) {
                         return Constants.Parse.RestoreBrowseType(namedList.values[0]);
                     }
                 }
@@ -215,7 +215,7 @@ namespace TalviVel.Shared.AgentAPI.SOAP
                 if (this.customInfo != null) {
                     var ci = new CustomInfo(this.customInfo);
                     var namedList = ci.NamedLists[VSphereJobRestoreModesPropertyName];
-                    if (namedList != null && namedList.values.Length > 0) {
+                    if (namedList != null && namedList.values != null && namedList.values.Length > 0) {
                         return Constants.Parse.VSphereJobRestoreModes(namedList.values[0]);
                     }
                 }
