@@ -136,28 +136,11 @@ namespace TalviVel.Shared.AgentAPI.SOAP
 
         public override int GetHashCode()
         {
-            int hash = localize.GetHashCode();
-
-            if (type != null)
-                hash ^= type.GetHashCode();
+            // Type and name are all that CompareTo compares, so equal specs share a hash code.
+            int hash = Type.GetHashCode();
 
             if (name != null)
                 hash ^= name.GetHashCode();
-
-            if (displayName != null)
-                hash ^= displayName.GetHashCode();
-
-            if (alternates != null)
-            {
-                foreach (Pair pair in alternates)
-                    hash ^= pair.GetHashCode();
-            }
-
-            if (customInfo != null)
-            {
-                foreach (CustomObject info in customInfo)
-                    hash ^= info.GetHashCode();
-            }
             return hash;
         }
 

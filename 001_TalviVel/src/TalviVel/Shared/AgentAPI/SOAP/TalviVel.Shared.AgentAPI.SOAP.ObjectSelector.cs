@@ -182,10 +182,8 @@ namespace TalviVel.Shared.AgentAPI.SOAP
         /// <returns>A hash combining all the objects in the class</returns>
         public override int GetHashCode() {
 
+            // Only the members that CompareTo compares go into the hash, so equal selectors share a hash code.
             int hash = this.recursive.GetHashCode();
-            if (this.returnType != null) {
-                hash = hash ^ this.returnType.GetHashCode();
-            }
             if (this.startLocation != null) {
                 hash = hash ^ this.startLocation.GetHashCode();
             }
@@ -200,21 +198,6 @@ namespace TalviVel.Shared.AgentAPI.SOAP
             if (this.specs != null) {
                 foreach (ObjectSpec spec in this.specs) {
                     hash = hash ^ spec.GetHashCode();
-                }
-            }
-            if (this.dateFilters != null) {
-                foreach (DateFilter filter in this.dateFilters) {
-                    hash = hash ^ filter.GetHashCode();
-                }
-            }
-            if (this.displayLocation != null) {
-                foreach (ObjectSpec displayLoc in this.displayLocation) {
-                    hash = hash ^ displayLoc.GetHashCode();
-                }
-            }
-            if (this.customInfo != null) {
-                foreach (CustomObject info in this.customInfo) {
-                    hash = hash ^ info.GetHashCode();
                 }
             }
             return hash;
