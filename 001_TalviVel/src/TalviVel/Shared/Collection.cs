@@ -17,9 +17,8 @@ namespace TalviVel.Shared
 		public static bool IsNullOrEmpty(IEnumerable c) {
 			if (c != null) {
 				IEnumerator e = c.GetEnumerator();
-				// Many enumerators throw NotSupportedException from Reset, iterator blocks among
-				// them.
-				e.Reset();
+				// A fresh enumerator needs no Reset; many enumerators throw NotSupportedException
+				// from Reset, iterator blocks among them.
 				return !e.MoveNext();
 			} else
 				return true;
@@ -422,8 +421,8 @@ namespace TalviVel.Shared
 		}
 
 		/// <summary>
-		/// Stops at the first element that fails. When all match, the Reset and MoveNext make the
-		/// result false for an empty sequence, and Reset throws on iterators that cannot be reset.
+		/// Stops at the first element that fails. Returns true when all match, including for an
+		/// empty sequence.
 		/// </summary>
 		public static bool TrueForAll<T>(IEnumerator<T> iterator, Predicate<T> match) {
 			if (iterator == null) {
@@ -435,9 +434,8 @@ namespace TalviVel.Shared
 			while(iterator.MoveNext())
 				if(!match(iterator.Current))
 					return false;
-			// Force iterator to start over after iteration completes.
-			iterator.Reset();
-			return (iterator.MoveNext());
+			// Every element matched, or there were none.
+			return true;
 		}
 	}
 }
