@@ -87,16 +87,19 @@ namespace TalviVel.Shared
             return Extension.RandomString(size, false);
         }
 
+        private static readonly Random sharedRandom = new Random();
+
         public static string RandomString(int size, bool lowerCase) {
             StringBuilder builder = new StringBuilder();
-            // A new Random per call is seeded from the clock, so calls made close together can
-            // return the same string.
-            Random random = new Random();
+            // One Random is shared by all calls, so calls made close together draw different values.
+            Random random = sharedRandom;
             char ch;
-            for (int i = 0; i < size; i++) {
-                // Floor(26 * [0,1) + 65) gives codes 65 to 90, the uppercase letters A to Z.
-                ch = Convert.ToChar(Convert.ToInt32(Math.Floor(26 * random.NextDouble() + 65)));
-                builder.Append(ch);
+            lock (random) {
+                for (int i = 0; i < size; i++) {
+                    // Floor(26 * [0,1) + 65) gives codes 65 to 90, the uppercase letters A to Z.
+                    ch = Convert.ToChar(Convert.ToInt32(Math.Floor(26 * random.NextDouble() + 65)));
+                    builder.Append(ch);
+                }
             }
             if (lowerCase)
                 return builder.ToString().ToLower();
