@@ -489,10 +489,10 @@ namespace TalviVel.Shared {
     ///
     public override int GetHashCode() {
       // XOR ignores order, so equal sets hash alike whatever their enumeration order. Any seed
-      // works as long as it is the same for every set. A null item would throw here, but the
-      // dictionary cannot hold a null key anyway.
+      // works as long as it is the same for every set. Item hashes come from the set's comparer.
+      // The dictionary cannot hold a null key.
       int key = 19771115;
-      foreach (T k in elements.Keys) { key ^= k.GetHashCode(); }
+      foreach (T k in elements.Keys) { key ^= elements.Comparer.GetHashCode(k); }
       return key;
     }
 
