@@ -62,6 +62,7 @@ namespace TalviVel.Shared.AgentAPI.SOAP {
         }
 
         public CustomObject[] ToCustomObjects() {
+            int keptCount = customObjectList.Count;
             if (namedLists.Count > 0) {
                 foreach (NamedList l in namedLists) {
                     CustomObject o = new CustomObject();
@@ -84,7 +85,9 @@ namespace TalviVel.Shared.AgentAPI.SOAP {
                 customObjectList.Add(o);
             }
 
-            return customObjectList.ToArray();
+            CustomObject[] result = customObjectList.ToArray();
+            customObjectList.RemoveRange(keptCount, customObjectList.Count - keptCount);
+            return result;
         }
     }
 }
