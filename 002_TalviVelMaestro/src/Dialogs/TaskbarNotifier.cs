@@ -127,6 +127,7 @@ namespace TalviVel.Maestro.Dialogs
 		{
 			if( disposing )
 			{
+				timer1.Dispose();
 				if(components != null)
 				{
 					components.Dispose();
@@ -395,6 +396,7 @@ namespace TalviVel.Maestro.Dialogs
 		
         private void timer_Tick(object sender, EventArgs e)
 		{
+			isMouseOverDialog = Bounds.Contains(MousePosition);
 			switch( taskbarState )
 			{
 				case TaskbarState.VISIBLE:
@@ -586,7 +588,7 @@ namespace TalviVel.Maestro.Dialogs
 					break;
 
 				case TaskbarEdge.Right:
-					SetBounds(workAreaRectangle.Right-1 , workAreaRectangle.Bottom - initialDialogHeight-17, initialDialogWidth, initialDialogHeight);
+					SetBounds(workAreaRectangle.Right - initialDialogWidth-1 , workAreaRectangle.Bottom - initialDialogHeight-17, initialDialogWidth, initialDialogHeight);
 					break;
 			}
 		}
