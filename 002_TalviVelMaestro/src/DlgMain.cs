@@ -818,6 +818,8 @@ namespace TalviVel.Maestro
             {
                 IntPtr hr;
                 Vendor vendor = new Vendor();
+                LoadDefaultIcons();
+                int first = m_icons.Count;
                 hr = new IntPtr(vendor.vendorInfo_52.nIconTrayReady);
                 AddIcon(hr);
 
@@ -826,6 +828,12 @@ namespace TalviVel.Maestro
 
                 hr = (IntPtr) vendor.vendorInfo_52.nIconTrayRun;
                 AddIcon(hr);
+
+                // Vendor icons replace the matching image list slots so IconStatus indexes stay valid.
+                m_icons[(int)IconStatus.READY] = m_icons[first];
+                m_icons[(int)IconStatus.AGENT_NOT_AVAILABLE] = m_icons[first + 1];
+                m_icons[(int)IconStatus.PROCESSES_RUNNING] = m_icons[first + 2];
+                m_icons.RemoveRange(first, 3);
             }
             catch
             {
