@@ -260,6 +260,11 @@ namespace TalviVel.Maestro
                 // interval is in seconds, so convert to milliseconds
                 timerNetwork.Interval = (int)m_agent.Settings.AgentBehaviorSettings.networkDetectionInterval * 1000;
                 timerNetwork.Start();
+                // If the network is up, resume any schedules that a network outage had suspended.
+                if (m_networkHandler.IsNetworkUp)
+                {
+                    m_scheduleHandler.ResumeScheduledBackups();
+                }
             }
         }
 
