@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -113,6 +114,10 @@ namespace TalviVel.Tests
             Assert.Equal(-1, Collection.FindLastIndex(items, "c"));
             Assert.True(Collection.TrueForAll(items, s => s.Length == 1));
             Assert.False(Collection.TrueForAll(items, s => s == "b"));
+            // A query's enumerator can't be reset, and an empty sequence has no element that fails.
+            Assert.True(Collection.TrueForAll(items.Select(s => s), s => s.Length == 1));
+            Assert.True(Collection.TrueForAll(new string[0], s => false));
+            Assert.False(Collection.IsNullOrEmpty(items.Select(s => s)));
         }
 
         [Theory]

@@ -288,6 +288,15 @@ namespace TalviVel.Tests
             Click("timerNetwork_Tick");
             Assert.Equal("Agent Assistant: Ready", Tooltip);
             Assert.Equal(new[] { "SetSchedulerState PAUSED", "SetSchedulerState ACTIVE" }, service.Calls);
+
+            // Back while the agent is down: the schedules resume once the agent answers again.
+            adapter.Up = false;
+            Click("timerNetwork_Tick");
+            Call("ShowAgentDown");
+            adapter.Up = true;
+            Click("timerNetwork_Tick");
+            Click("timerSchedule_Tick");
+            Assert.Equal(new[] { "SetSchedulerState PAUSED", "SetSchedulerState ACTIVE", "SetSchedulerState PAUSED", "SetSchedulerState ACTIVE" }, service.Calls);
         }
     }
 }

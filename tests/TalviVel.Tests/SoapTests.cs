@@ -82,6 +82,30 @@ namespace TalviVel.Tests
         }
 
         [Fact]
+        public void AgentVersionCheckStopsAtTheFirstPartThatDiffers()
+        {
+            SystemInfo agent = new SystemInfo { agentMajorVersion = 3, agentMinorVersion = 0, agentPatchVersion = 2, agentVersion = "3.0.2.1000" };
+            Assert.True(agent.IsAtLeastVersion(2, 5));
+            Assert.True(agent.IsAtLeastVersion(2, 5, 7, "2000"));
+            Assert.True(agent.IsAtLeastVersion(3, 0, 2, "999"));
+            Assert.False(agent.IsAtLeastVersion(3, 0, 2, "1001"));
+            Assert.False(agent.IsAtLeastVersion(3, 1));
+        }
+
+        [Fact]
+        public void CustomInfoPropertiesReadBackTheLastValueSet()
+        {
+            ObjectBrowseInfo browse = new ObjectBrowseInfo();
+            browse.RestoreBrowseOption = RestoreBrowseType.DEFAULT;
+            Assert.Equal(VSphereJobRestoreModes.UNDEFINED, browse.VSphereJobRestoreMode);
+
+            JobStatus status = new JobStatus();
+            status.RansomwareDetected = RansomwareStatus.RANSOMWARE_DETECTED;
+            status.RansomwareDetected = RansomwareStatus.RANSOMWARE_NOT_DETECTED;
+            Assert.Equal(RansomwareStatus.RANSOMWARE_NOT_DETECTED, status.RansomwareDetected);
+        }
+
+        [Fact]
         public void ActivityEventKeysMatchByValueAndNewerComparesGreater()
         {
             AgentActivityEvent older = new AgentActivityEvent { Event = AgentActivityEvents.UPDATE_AVAILABLE, DateTime = new DateTime(2024, 5, 1, 10, 0, 0) };
