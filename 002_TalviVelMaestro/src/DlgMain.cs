@@ -782,9 +782,9 @@ namespace TalviVel.Maestro
                         break;
                     case IconStatus.AGENT_NOT_AVAILABLE:
                     case IconStatus.NETWORK_DISCONNECTED:
-                        // Both statuses share index 3, but m_iconStatus still records which one is
-                        // showing.
-                        icon = m_icons[3];
+                        // Both statuses share the agent-down icon, but m_iconStatus still records
+                        // which one is showing.
+                        icon = m_icons[(int)IconStatus.AGENT_NOT_AVAILABLE];
                         break;
                     case IconStatus.UPDATE_AVAILABLE:
                         icon = m_icons[4];
@@ -1026,11 +1026,11 @@ namespace TalviVel.Maestro
                         // 0 is PBT_APMQUERYSUSPEND
                         if (IntPtr.Size == 4)
                         {
-                            requestSuspend = m.WParam.ToInt32() == 0;
+                            requestSuspend = m.WParam.ToInt32() == MaestroConstants.PBT_APMQUERYSUSPEND;
                         }
                         else
                         {
-                            requestSuspend = m.WParam.ToInt64() == 0;
+                            requestSuspend = m.WParam.ToInt64() == MaestroConstants.PBT_APMQUERYSUSPEND;
                         }
 
                         if (requestSuspend)

@@ -186,9 +186,9 @@ namespace TalviVel.Maestro.Handlers {
       // On 32-bit the LParam logoff flag 0x80000000 reads as int.MinValue when taken as a signed
       // Int32; on 64-bit the same bit is a positive value, so each width needs its own comparison.
       if (IntPtr.Size == 4) {
-        isLoggingOff = (m.LParam.ToInt32() == int.MinValue);
+        isLoggingOff = (m.LParam.ToInt32() == MaestroConstants.ENDSESSION_LOGOFF);
       } else {
-        isLoggingOff = (m.LParam.ToInt64() == 0x80000000L);
+        isLoggingOff = (m.LParam.ToInt64() == MaestroConstants.ENDSESSION_LOGOFF_64bit);
       }
 
       return isLoggingOff;
