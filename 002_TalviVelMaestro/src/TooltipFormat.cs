@@ -1,6 +1,6 @@
 namespace TalviVel.Maestro
 {
-    // ZBUG 500 Tooltip value truncated when using Russian.
+    // Tooltip value truncated when using Russian.
     // In order to support multiple languages, items added to this enum
     // should not be used directly by a ui.
     // If an item is added to this enum, a corresponding function should be added to  
