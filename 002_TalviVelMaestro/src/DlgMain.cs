@@ -349,8 +349,7 @@ namespace TalviVel.Maestro
 
             // Load the agent settings and initialize the network timer based on the settings
             m_agent.LoadAgentSettings();
-            string msg = Utility.GetString("#msgSettingsLoaded");
-            Utility.LogMessage(verbose, msg);
+            Utility.LogMessage(verbose, Utility.GetString("#msgSettingsLoaded"));
             UpdateNetworkTimer();
 
             // Check for backups and activity events that may have occurred before Agent Assistant started
@@ -742,8 +741,7 @@ namespace TalviVel.Maestro
             string key = "status_";
             key += result.StatusType.ToString() + "_";
             key += result.StatusResult.ToString();
-            string text = Utility.GetString("#" + key);
-            return text;
+            return Utility.GetString("#" + key);
         }
 
         private void menuItemAgentUpdate_Click(object sender, EventArgs e)

@@ -313,8 +313,7 @@ namespace TalviVel.Maestro {
                 }
             }
             if (tooltip.Length > MaxTooltipLength) {
-                int n = tooltip.Length - (MaxTooltipLength - 3);
-                tooltip.Remove((MaxTooltipLength - 3), n);
+                tooltip.Remove((MaxTooltipLength - 3), tooltip.Length - (MaxTooltipLength - 3));
                 tooltip.Append("...");
             }
             return tooltip.ToString();

@@ -67,8 +67,7 @@ namespace TalviVel.Maestro
 
         private void ShowUpdateAvailable(TalviVel.Shared.AgentAPI.SOAP.UpdateSummary updateSummary)
         {
-            string txt = Utility.GetString("#status_update_available");
-            notifyIcon.Text = txt;
+            notifyIcon.Text = Utility.GetString("#status_update_available");
             SetIconStatus(IconStatus.UPDATE_AVAILABLE);
         }
 
@@ -129,9 +128,7 @@ namespace TalviVel.Maestro
 
         private string AgentVersionToString(TalviVel.Shared.AgentAPI.SOAP.Version version)
         {
-            string value = "";
-            value = version.Major + "." + version.Minor + "." + version.Patch;
-            return value;
+            return version.Major + "." + version.Minor + "." + version.Patch;
         }
     }
 }

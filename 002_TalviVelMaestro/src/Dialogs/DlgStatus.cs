@@ -129,8 +129,7 @@ namespace TalviVel.Maestro.Dialogs
             // The stream stays open because a Bitmap built from a stream needs it while the bitmap
             // lives. A wrong name returns null, and the constructor then throws.
             Stream stream = resources.GetManifestResourceStream(resourceName);
-            Bitmap bmp = new Bitmap(stream);
-            return bmp;
+            return new Bitmap(stream);
         }
 		
 		#region Event Handlers

@@ -288,8 +288,7 @@ namespace TalviVel.Maestro.Dialogs
         {
             using (System.IO.FileStream fileStream = new FileStream(name, FileMode.Open, FileAccess.Read))
             {
-                Icon icon = new Icon(fileStream);
-                return icon;
+                return new Icon(fileStream);
             }
         }
 

@@ -63,8 +63,7 @@ namespace TalviVel.Maestro.Dialogs
             // The stream stays open because a Bitmap built from a stream needs it for the bitmap's
             // lifetime.
             System.IO.Stream stream = resources.GetManifestResourceStream( resourceName );
-            System.Drawing.Bitmap bmp = new System.Drawing.Bitmap( stream );
-            this.BackgroundImage = bmp;
+            this.BackgroundImage = new System.Drawing.Bitmap( stream );
         }
 
         #endregion

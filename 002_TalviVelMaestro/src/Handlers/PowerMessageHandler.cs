@@ -148,8 +148,7 @@ namespace TalviVel.Maestro.Handlers {
       if (shouldPreventSuspend) {
         // Setting m.Result to BROADCAST_QUERY_DENY is what refuses the suspend; the return value
         // only tells the caller that it was refused.
-        IntPtr result = new IntPtr(BROADCAST_QUERY_DENY);
-        m.Result = result;
+        m.Result = new IntPtr(BROADCAST_QUERY_DENY);
         return true;
       }
 
