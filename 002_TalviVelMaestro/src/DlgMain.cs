@@ -451,7 +451,7 @@ namespace TalviVel.Maestro
             this.FormBorderStyle = FormBorderStyle.FixedToolWindow;
             this.Visible = false;
 
-            string t;
+            string title;
             string msg;
 
             // When the agent is unreachable the app keeps running with the agent-down icon, so
@@ -479,9 +479,9 @@ namespace TalviVel.Maestro
             catch (Exception ex)
             {
                 StopTimers();
-                t = Utility.GetString("#msgTitleErrStartingApp");
+                title = Utility.GetString("#msgTitleErrStartingApp");
                 msg = ex.ToString();
-                Utility.ShowDialog(t, msg, MessageBoxButtons.OK);
+                Utility.ShowDialog(title, msg, MessageBoxButtons.OK);
                 this.Close();
             }
         }
@@ -814,18 +814,18 @@ namespace TalviVel.Maestro
         {
             try
             {
-                IntPtr hr;
+                IntPtr iconId;
                 Vendor vendor = new Vendor();
                 LoadDefaultIcons();
                 int first = m_icons.Count;
-                hr = new IntPtr(vendor.vendorInfo_52.nIconTrayReady);
-                AddIcon(hr);
+                iconId = new IntPtr(vendor.vendorInfo_52.nIconTrayReady);
+                AddIcon(iconId);
 
-                hr = (IntPtr) vendor.vendorInfo_52.nIconTrayDis;
-                AddIcon(hr);
+                iconId = (IntPtr) vendor.vendorInfo_52.nIconTrayDis;
+                AddIcon(iconId);
 
-                hr = (IntPtr) vendor.vendorInfo_52.nIconTrayRun;
-                AddIcon(hr);
+                iconId = (IntPtr) vendor.vendorInfo_52.nIconTrayRun;
+                AddIcon(iconId);
 
                 // Vendor icons replace the matching image list slots so IconStatus indexes stay valid.
                 m_icons[(int)IconStatus.READY] = m_icons[first];
@@ -866,12 +866,12 @@ namespace TalviVel.Maestro
             // The library is loaded and freed for each icon. The finally block frees it even when
             // LoadIcon or FromHandle throws, and that exception then reaches LoadVendorIcons.
             int hInstance = 0;
-            IntPtr intPtrIcon = IntPtr.Zero;
+            IntPtr iconHandle = IntPtr.Zero;
             try
             {
                 hInstance = Vendor.LoadLibrary("VVVendor.dll");
-                intPtrIcon = new IntPtr( Vendor.LoadIcon(hInstance, hResource) );
-                Icon newIcon = Icon.FromHandle(intPtrIcon);
+                iconHandle = new IntPtr( Vendor.LoadIcon(hInstance, hResource) );
+                Icon newIcon = Icon.FromHandle(iconHandle);
                 m_icons.Add(newIcon);
             }
             finally
@@ -992,10 +992,10 @@ namespace TalviVel.Maestro
 
         protected override void WndProc(ref Message m)
         {
-            bool keepMsging = false;    // whether to stay in Shutdown session
-            bool keepSuspending = false;    // whether to stay in Suspend session
-            bool keepAlive = false;     // whether to stay running on message loop
-            bool flagJobChk = false;    // whether to check for running job
+            bool preventShutdown = false;    // whether to stay in Shutdown session
+            bool preventSuspend = false;    // whether to stay in Suspend session
+            bool launchUI = false;     // whether to open the backup UI
+            bool launchBackup = false;    // whether to start a backup before shutdown
             // All flags default to false, so messages other than these two always get default
             // processing.
             switch (m.Msg)
@@ -1006,22 +1006,21 @@ namespace TalviVel.Maestro
                         {
                             // If the handler throws, all flags reset so shutdown proceeds as if
                             // nothing intervened.
-                            keepMsging = m_powerMessageHandler.PreventShutdown(m, ref keepAlive, ref flagJobChk);
+                            preventShutdown = m_powerMessageHandler.PreventShutdown(m, ref launchUI, ref launchBackup);
                         }
                         catch (Exception ex)
                         {
                             Utility.LogMessage(verbose, ex.ToString());
-                            keepAlive = false;
-                            flagJobChk = false;
-                            keepMsging = false;
+                            launchUI = false;
+                            launchBackup = false;
+                            preventShutdown = false;
                         }
                     }
                     break;
                 case MaestroConstants.WM_POWERBROADCAST:
                     {
                         bool requestSuspend = false;
-                        bool queryResume = false;
-                        // 0 is PBT_APMQUERYSUSPEND
+                        bool resumedAutomatically = false;
                         if (IntPtr.Size == 4)
                         {
                             requestSuspend = m.WParam.ToInt32() == MaestroConstants.PBT_APMQUERYSUSPEND;
@@ -1035,26 +1034,26 @@ namespace TalviVel.Maestro
                         {
                             try
                             {
-                                keepSuspending = m_powerMessageHandler.PreventSuspend(ref m);
+                                preventSuspend = m_powerMessageHandler.PreventSuspend(ref m);
                             }
                             catch (Exception ex)
                             {
                                 Utility.LogMessage(verbose, ex.ToString());
-                                keepSuspending = false;
+                                preventSuspend = false;
                             }
                         }
 
                         if (IntPtr.Size == 4)
                         {
-                            queryResume = (m.WParam.ToInt32() == MaestroConstants.PBT_APMRESUMEAUTOMATIC);
+                            resumedAutomatically = (m.WParam.ToInt32() == MaestroConstants.PBT_APMRESUMEAUTOMATIC);
                         }
                         else
                         {
-                            queryResume = (m.WParam.ToInt64() == MaestroConstants.PBT_APMRESUMEAUTOMATIC);
+                            resumedAutomatically = (m.WParam.ToInt64() == MaestroConstants.PBT_APMRESUMEAUTOMATIC);
                         }
 
                         // Perform a check for missed backups shortly after system resumes
-                        if (queryResume)
+                        if (resumedAutomatically)
                         {
                             // Only shortens the next wait; timerSchedule_Tick restores the
                             // configured interval after it runs.
@@ -1066,31 +1065,31 @@ namespace TalviVel.Maestro
 
 
             // do Windows messages unless handler told us not to
-            if (!keepMsging && !keepSuspending)
+            if (!preventShutdown && !preventSuspend)
             {
                 base.WndProc(ref m);
             }
 
             // Exactly one job is started directly with no UI; zero or several jobs open the UI
             // instead.
-            if (flagJobChk)
+            if (launchBackup)
             {
                 TalviVel.Shared.AgentAPI.SOAP.JobInfo[] jobs = m_agent.LoadJobList();    // load status of running jobs
                 // if only one job
                 if (jobs.Length == 1)
                 {
-                    keepAlive = false;   // let the Minimized WinForm app die
+                    launchUI = false;
                     m_agent.StartJobs(jobs);
                 }
                 else
                 {
                     // there were zero or more than one job, so use PBUI
-                    keepAlive = true;
+                    launchUI = true;
                 }
             }
 
-            // keepAlive may also come from PreventShutdown without the job check.
-            if (keepAlive)
+            // launchUI may also come from PreventShutdown without the job check.
+            if (launchUI)
             {
                 // launch PBUI
                 Utility.LaunchUI(m_agentAssistantSettings);

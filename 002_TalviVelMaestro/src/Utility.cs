@@ -118,20 +118,20 @@ namespace TalviVel.Maestro {
         }
 
         private static string HKLMValue(string keyname, string valuename) {
-            RegistryKey hkcu = null;
+            RegistryKey key = null;
             string result = null;
             try {
-                hkcu = Registry.LocalMachine.OpenSubKey(keyname);
-                if (hkcu != null) {
-                    object value = hkcu.GetValue(valuename);
+                key = Registry.LocalMachine.OpenSubKey(keyname);
+                if (key != null) {
+                    object value = key.GetValue(valuename);
                     if (value != null) {
                         result = value.ToString();
                     }
                 }
             }
             finally {
-                if (hkcu != null) {
-                    hkcu.Close();
+                if (key != null) {
+                    key.Close();
                 }
             }
             return result;

@@ -96,7 +96,7 @@ namespace TalviVel.Maestro.Dialogs
 
         private System.Windows.Forms.Label lblHeader;
 		private System.Windows.Forms.Label lblContent;
-        private System.Windows.Forms.Timer timer1 = new System.Windows.Forms.Timer();
+        private System.Windows.Forms.Timer slideTimer = new System.Windows.Forms.Timer();
         private System.Windows.Forms.PictureBox pictureBoxBrandIcon;
         private System.Windows.Forms.Label lblTitle;
         private System.Windows.Forms.PictureBox pictureBoxClose;
@@ -127,7 +127,7 @@ namespace TalviVel.Maestro.Dialogs
 		{
 			if( disposing )
 			{
-				timer1.Dispose();
+				slideTimer.Dispose();
 				if(components != null)
 				{
 					components.Dispose();
@@ -266,9 +266,9 @@ namespace TalviVel.Maestro.Dialogs
             SetFormProperties();
             // The timer is left idle here and starts only from Show(header, content, urlText,
             // urlValue).
-            timer1.Enabled = true;
-            timer1.Tick += new System.EventHandler(this.timer_Tick);
-            timer1.Stop();
+            slideTimer.Enabled = true;
+            slideTimer.Tick += new System.EventHandler(this.timer_Tick);
+            slideTimer.Stop();
 
 			// The controls exist only after this call, so the size capture, edge lookup and
 			// anchoring below must follow it.
@@ -353,15 +353,15 @@ namespace TalviVel.Maestro.Dialogs
                 case TaskbarState.HIDDEN:
                     ResetBounds();
                     Show();
-					timer1.Interval = incrementalTimerInterval;
-                    timer1.Start();
+					slideTimer.Interval = incrementalTimerInterval;
+                    slideTimer.Start();
                     taskbarState = TaskbarState.APPEARING;
                     break;
         
                 case TaskbarState.VISIBLE:
-                    timer1.Stop();
-                    timer1.Interval = DISPLAY_TIME_IN_MILLISECONDS;
-                    timer1.Start();
+                    slideTimer.Stop();
+                    slideTimer.Interval = DISPLAY_TIME_IN_MILLISECONDS;
+                    slideTimer.Start();
                     Refresh();
                     break;
 
@@ -370,11 +370,11 @@ namespace TalviVel.Maestro.Dialogs
                     break;
         
                 case TaskbarState.DISAPPEARING:
-                    timer1.Stop();
+                    slideTimer.Stop();
                     ShowEntireDialog();
                     taskbarState = TaskbarState.VISIBLE;
-                    timer1.Interval = DISPLAY_TIME_IN_MILLISECONDS;
-                    timer1.Start();
+                    slideTimer.Interval = DISPLAY_TIME_IN_MILLISECONDS;
+                    slideTimer.Start();
                     break;
             }
         }
@@ -387,7 +387,7 @@ namespace TalviVel.Maestro.Dialogs
 		{
 			if( taskbarState != TaskbarState.HIDDEN )
 			{
-				timer1.Stop();
+				slideTimer.Stop();
 				taskbarState = TaskbarState.HIDDEN;
 				base.Hide();	
 			}
@@ -402,13 +402,13 @@ namespace TalviVel.Maestro.Dialogs
                     // Once the display time is up the timer drops to the short interval. While the
                     // mouse stays over the dialog, this case runs again on every tick until the
                     // mouse leaves.
-                    timer1.Stop();
+                    slideTimer.Stop();
             
                     if (isMouseOverDialog == false)
                         taskbarState = TaskbarState.DISAPPEARING;
                     
-                    timer1.Interval = incrementalTimerInterval;
-                    timer1.Start();
+                    slideTimer.Interval = incrementalTimerInterval;
+                    slideTimer.Start();
 					break;
 
 				case TaskbarState.APPEARING:
@@ -418,13 +418,13 @@ namespace TalviVel.Maestro.Dialogs
                     }
 					else
 					{
-						timer1.Stop();
+						slideTimer.Stop();
 						// For the bottom and top edges this trims any overshoot when the height is
 						// not a multiple of the 2 px step.
 						Height = initialDialogHeight;
 						taskbarState = TaskbarState.VISIBLE;
-						timer1.Interval = DISPLAY_TIME_IN_MILLISECONDS;
-						timer1.Start();
+						slideTimer.Interval = DISPLAY_TIME_IN_MILLISECONDS;
+						slideTimer.Start();
 					}
 					break;
 

@@ -12,8 +12,8 @@ namespace TalviVel.Maestro.Exceptions
         /// Wraps only a cause; the empty message keeps Message from falling back to the default
         /// text.
         /// </summary>
-        public AgentEventException(Exception innnerException)
-            : base(string.Empty, innnerException)
+        public AgentEventException(Exception innerException)
+            : base(string.Empty, innerException)
         {
         }
 

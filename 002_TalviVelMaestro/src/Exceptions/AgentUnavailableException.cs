@@ -12,8 +12,8 @@ namespace TalviVel.Maestro.Exceptions
         {
         }
 
-        public AgentUnavailableException(Exception innnerException)
-            : base(string.Empty, innnerException)
+        public AgentUnavailableException(Exception innerException)
+            : base(string.Empty, innerException)
         {
         }
 

@@ -156,16 +156,16 @@ namespace TalviVel.Maestro.Handlers {
     }
 
     private bool CheckAgentSettingsToPreventSuspend() {
-      int activeCount = 0;
-      int runningCount = 0;
-      int retrySchedCount = 0;
+      int backupCount = 0;
+      int restoreCount = 0;
+      int mountCount = 0;
 
       try {
         // Short-circuit order means the agent is queried for jobs only when the platform can block
         // sleep and the setting asks for it.
         if (Platform.Current.CanPreventSleepOrHibernate && 
                 agent.Settings.AgentBehaviorSettings.preventSleep &&
-                agent.FindActiveJobs(ref activeCount, ref runningCount, ref retrySchedCount) > 0) {
+                agent.FindActiveJobs(ref backupCount, ref restoreCount, ref mountCount) > 0) {
 
           Utility.LogMessage(verbose, "#log_sleep_deny");
           return true;
@@ -194,14 +194,14 @@ namespace TalviVel.Maestro.Handlers {
     }
 
     private bool CheckAgentSettingsToPreventSystemShutdown(ref bool launchUI, ref bool launchBackup) {
-      int activeCount = 0;
-      int runningCount = 0;
-      int retrySchedCount = 0;
+      int backupCount = 0;
+      int restoreCount = 0;
+      int mountCount = 0;
       int jobCount = 0;
 
       try {
         Utility.LogMessage(verbose, "#log_shut_down_request");
-        jobCount = agent.FindActiveJobs(ref activeCount, ref runningCount, ref retrySchedCount);
+        jobCount = agent.FindActiveJobs(ref backupCount, ref restoreCount, ref mountCount);
 
         // The backup prompt appears only when no jobs are active; answering Yes denies shutdown
         // and asks the UI to open and start a backup, regardless of the preventShutdown setting.

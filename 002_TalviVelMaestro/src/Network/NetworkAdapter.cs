@@ -51,13 +51,13 @@ namespace TalviVel.Maestro.Network
                         if ((networkAdapter.OperationalStatus == OperationalStatus.Up)
                             || (networkAdapter.OperationalStatus == OperationalStatus.Testing))
                         {
-                            IPInterfaceProperties adrs = networkAdapter.GetIPProperties();
+                            IPInterfaceProperties ipProperties = networkAdapter.GetIPProperties();
 
-                            if (adrs != null)
+                            if (ipProperties != null)
                             {
                                 // The first adapter with any reachable address decides the result.
                                 // Later adapters are not probed.
-                                onlineStatus = pingIPAddresses(adrs);
+                                onlineStatus = pingIPAddresses(ipProperties);
 
                                 if (onlineStatus)
                                     break;
@@ -75,33 +75,33 @@ namespace TalviVel.Maestro.Network
         /// <summary>
         /// Determine whether we can reach the ip address provided; 
         /// </summary>
-        /// <param name="ipAddresses">An instance of the IPInterfaceProperties class</param>
-        private bool pingIPAddresses(IPInterfaceProperties ipAddresses)
+        /// <param name="ipProperties">An instance of the IPInterfaceProperties class</param>
+        private bool pingIPAddresses(IPInterfaceProperties ipProperties)
         {
             // Addresses are tried in a fixed order: gateways, then DHCP servers, then WINS
             // servers. The first success returns. Each ping is synchronous, so every unreachable
             // address costs a full timeout before the next is tried.
-            if (ipAddresses.GatewayAddresses != null)
+            if (ipProperties.GatewayAddresses != null)
             {
-                foreach (GatewayIPAddressInformation gatewayIP in ipAddresses.GatewayAddresses)
+                foreach (GatewayIPAddressInformation gatewayIP in ipProperties.GatewayAddresses)
                 {
                     if (PingIPAddress(gatewayIP.Address))
                         return true;
                 }
             }
 
-            if (ipAddresses.DhcpServerAddresses != null)
+            if (ipProperties.DhcpServerAddresses != null)
             {
-                foreach (IPAddress ip in ipAddresses.DhcpServerAddresses)
+                foreach (IPAddress ip in ipProperties.DhcpServerAddresses)
                 {
                     if (PingIPAddress(ip))
                         return true;
                 }
             }
 
-            if (ipAddresses.WinsServersAddresses != null)
+            if (ipProperties.WinsServersAddresses != null)
             {
-                foreach (IPAddress ip in ipAddresses.WinsServersAddresses)
+                foreach (IPAddress ip in ipProperties.WinsServersAddresses)
                 {
                     if (PingIPAddress(ip))
                         return true;
