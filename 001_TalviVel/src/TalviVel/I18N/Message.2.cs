@@ -17,9 +17,9 @@ namespace TalviVel.I18N
 		{
 			// Severity must be set before AddParameters runs, so that the severity is already in
 			// place if adding parameters depends on it.
-			Message m_ret = WithSeverity(id, severity);
-			m_ret.AddParameters(param_list);
-			return m_ret;
+			Message message = WithSeverity(id, severity);
+			message.AddParameters(param_list);
+			return message;
 		}
 
 		#endregion

@@ -213,12 +213,12 @@ namespace TalviVel.Shared
 			{
 				return null;
 			}
-			RegistryKey currenlControlSet = system.OpenSubKey(String.Format(@"CurrentControlSet\Services\{0}", serviceName));
-			if (currenlControlSet == null)
+			RegistryKey serviceKey = system.OpenSubKey(String.Format(@"CurrentControlSet\Services\{0}", serviceName));
+			if (serviceKey == null)
 			{
 				return null;
 			}
-			string imagePath = (string)currenlControlSet.GetValue("ImagePath");
+			string imagePath = (string)serviceKey.GetValue("ImagePath");
 			return imagePath;
 		}
 	}

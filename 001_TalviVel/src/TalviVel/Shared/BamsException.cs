@@ -2,7 +2,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using System.Resources;
-using Util = TalviVel.Shared.AgentAPI.SOAP;
+using Soap = TalviVel.Shared.AgentAPI.SOAP;
 
 namespace TalviVel.Shared
 {
@@ -17,25 +17,25 @@ namespace TalviVel.Shared
 		private List<BamsWarningMessage> warnings;
 		private List<string> xmlErrors;
 
-		public BamsException(Util.Result result) {
+		public BamsException(Soap.Result result) {
 			errors = new List<BamsErrorMessage>();
 			warnings = new List<BamsWarningMessage>();
 			xmlErrors = new List<string>();
 			Initialize(result);
 		}
 
-		private void Initialize(Util.Result result) {
+		private void Initialize(Soap.Result result) {
 			// The top result is always treated as an error, whatever the sign of its status.
 			rootCause = CreateBamsError(result);
 			this.AddMessages(result.result);
 			this.AddXmlMessages(result.customInfo);
 		}
 
-		private void AddMessages(Util.Result[] results) {
+		private void AddMessages(Soap.Result[] results) {
 			if(results == null) {
 				return;
 			}
-			foreach(Util.Result result in results) {
+			foreach(Soap.Result result in results) {
 				// Status zero counts as success and adds nothing, but its children are still
 				// visited.
 				if(result.status < 0) {
@@ -51,11 +51,11 @@ namespace TalviVel.Shared
 			}
 		}
 
-		private void AddXmlMessages(Util.CustomObject[] customObjects) {
+		private void AddXmlMessages(Soap.CustomObject[] customObjects) {
 			if(customObjects == null) {
 				return;
 			}
-			foreach(Util.CustomObject customObject in customObjects) {
+			foreach(Soap.CustomObject customObject in customObjects) {
 				// Only error XML objects are kept; other custom object types are dropped.
 				if(customObject.ObjectId == Constants.CustomObjectTypes.ErrorXml) {
 					xmlErrors.Add(customObject.xmlObject);
@@ -63,7 +63,7 @@ namespace TalviVel.Shared
 			}
 		}
 
-		private static BamsErrorMessage CreateBamsError(Util.Result result) {
+		private static BamsErrorMessage CreateBamsError(Soap.Result result) {
 			AgentStatusCodes.Errors errorCode;
 			// Unknown status values map to UNKNOWN_ERROR, while the raw status is still kept in
 			// the message.
@@ -77,7 +77,7 @@ namespace TalviVel.Shared
 			return error;
 		}
 
-		private static BamsWarningMessage CreateBamsWarning(Util.Result result) {
+		private static BamsWarningMessage CreateBamsWarning(Soap.Result result) {
 			AgentStatusCodes.Warnings warningCode;
 			if(Enum.IsDefined(typeof(AgentStatusCodes.Warnings), result.status)) {
 				warningCode = (AgentStatusCodes.Warnings)Enum.ToObject(typeof(AgentStatusCodes.Warnings), result.status);

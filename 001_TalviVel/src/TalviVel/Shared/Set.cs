@@ -491,9 +491,9 @@ namespace TalviVel.Shared {
       // XOR ignores order, so equal sets hash alike whatever their enumeration order. Any seed
       // works as long as it is the same for every set. Item hashes come from the set's comparer.
       // The dictionary cannot hold a null key.
-      int key = 19771115;
-      foreach (T k in elements.Keys) { key ^= elements.Comparer.GetHashCode(k); }
-      return key;
+      int hash = 19771115;
+      foreach (T k in elements.Keys) { hash ^= elements.Comparer.GetHashCode(k); }
+      return hash;
     }
 
     /// <summary>

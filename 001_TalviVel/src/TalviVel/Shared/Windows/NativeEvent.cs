@@ -4,7 +4,7 @@ namespace TalviVel.Shared.Windows {
 
   public class NativeEvent : IDisposable {
     // The native event
-    private IntPtr m_hAgentWantsAttention = System.IntPtr.Zero;
+    private IntPtr m_hEvent = System.IntPtr.Zero;
 
     /// <summary>
     /// pEventAttributes may be IntPtr.Zero for default security. A SecurityInfo's
@@ -13,7 +13,7 @@ namespace TalviVel.Shared.Windows {
     public NativeEvent(System.IntPtr pEventAttributes, bool bManualReset, bool bInitialState, string pName) {
       // Create the named event the service agent signals when
       // the state has changed and it wants attention
-      m_hAgentWantsAttention = Event.CreateEvent(
+      m_hEvent = Event.CreateEvent(
         pEventAttributes, // Security attributes
         bManualReset, // manual reset
         bInitialState, // initial state
@@ -21,7 +21,7 @@ namespace TalviVel.Shared.Windows {
       );
       // If a named event already exists, CreateEvent returns a handle to it rather than zero, so
       // that case is not detected here.
-      if (System.IntPtr.Zero == m_hAgentWantsAttention)
+      if (System.IntPtr.Zero == m_hEvent)
         System.Runtime.InteropServices.Marshal.ThrowExceptionForHR(System.Runtime.InteropServices.Marshal.GetHRForLastWin32Error());
     }
 
@@ -34,9 +34,9 @@ namespace TalviVel.Shared.Windows {
       // only once. There is no finalizer, so an event that is never disposed leaks its handle.
       lock (this) {
         // Close event handle
-        if (m_hAgentWantsAttention != System.IntPtr.Zero) {
-          Kernel.CloseHandle(m_hAgentWantsAttention);
-          m_hAgentWantsAttention = System.IntPtr.Zero;
+        if (m_hEvent != System.IntPtr.Zero) {
+          Kernel.CloseHandle(m_hEvent);
+          m_hEvent = System.IntPtr.Zero;
         }
       }
     }

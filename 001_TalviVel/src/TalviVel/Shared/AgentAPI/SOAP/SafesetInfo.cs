@@ -20,11 +20,11 @@ namespace TalviVel.Shared.AgentAPI.SOAP
             get
             {
                 var cInfo = new CustomInfo(this.customInfo);
-                var pl = cInfo.NamedLists[Constants.JobStatusNamedListItems.ATTRIBUTES.ToString()];
+                var attributes = cInfo.NamedLists[Constants.JobStatusNamedListItems.ATTRIBUTES.ToString()];
                 foreach (Constants.JobStatusAttributes value in
                     Enum.GetValues(typeof(Constants.JobStatusAttributes)))
                 {
-                    if (pl.Contains(value.ToString()))
+                    if (attributes.Contains(value.ToString()))
                     {
                         return JobStatus.EnumConverter(value);
                     }
@@ -36,34 +36,34 @@ namespace TalviVel.Shared.AgentAPI.SOAP
             set
             {
                 var cInfo = new CustomInfo(this.customInfo);
-                var pl = cInfo.NamedLists[Constants.JobStatusNamedListItems.ATTRIBUTES.ToString()];
+                var attributes = cInfo.NamedLists[Constants.JobStatusNamedListItems.ATTRIBUTES.ToString()];
                 foreach (Constants.JobStatusAttributes old in
                     Enum.GetValues(typeof(Constants.JobStatusAttributes)))
                 {
                     if (Enum.IsDefined(typeof(RansomwareStatus), old.ToString()))
                     {
-                        pl.Remove(old.ToString());
+                        attributes.Remove(old.ToString());
                     }
                 }
                 switch (value)
                 {
                     case RansomwareStatus.RANSOMWARE_DETECTED:
-                        pl.Add(Constants.JobStatusAttributes.RANSOMWARE_DETECTED.ToString());
+                        attributes.Add(Constants.JobStatusAttributes.RANSOMWARE_DETECTED.ToString());
                         break;
                     case RansomwareStatus.RANSOMWARE_NOT_DETECTED:
-                        pl.Add(Constants.JobStatusAttributes.RANSOMWARE_NOT_DETECTED.ToString());
+                        attributes.Add(Constants.JobStatusAttributes.RANSOMWARE_NOT_DETECTED.ToString());
                         break;
                     case RansomwareStatus.RANSOMWARE_DETECTION_DISABLED:
-                        pl.Add(Constants.JobStatusAttributes.RANSOMWARE_DETECTION_DISABLED.ToString());
+                        attributes.Add(Constants.JobStatusAttributes.RANSOMWARE_DETECTION_DISABLED.ToString());
                         break;
                     case RansomwareStatus.RANSOMWARE_DETECTION_ERROR:
-                        pl.Add(Constants.JobStatusAttributes.RANSOMWARE_DETECTION_ERROR.ToString());
+                        attributes.Add(Constants.JobStatusAttributes.RANSOMWARE_DETECTION_ERROR.ToString());
                         break;
                     case RansomwareStatus.RANSOMWARE_DETECTION_NOT_RUN:
-                        pl.Add(Constants.JobStatusAttributes.RANSOMWARE_DETECTION_NOT_RUN.ToString());
+                        attributes.Add(Constants.JobStatusAttributes.RANSOMWARE_DETECTION_NOT_RUN.ToString());
                         break;
                     default:
-                        pl.Add(Constants.JobStatusAttributes.UNDEFINED.ToString());
+                        attributes.Add(Constants.JobStatusAttributes.UNDEFINED.ToString());
                         break;
                 }
                 this.customInfo = cInfo.ToCustomObjects();

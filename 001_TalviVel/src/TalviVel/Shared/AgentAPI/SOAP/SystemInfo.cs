@@ -74,22 +74,22 @@ namespace TalviVel.Shared.AgentAPI.SOAP
         {
             get
             {
-                NamedList maximumJobCount = this.GetNamedList(Constants.SystemInfoProperties.AgentManagementMode);
-                if (maximumJobCount == null)
+                NamedList operatingMode = this.GetNamedList(Constants.SystemInfoProperties.AgentManagementMode);
+                if (operatingMode == null)
                 {
                     return Constants.AgentManagementModes.NORMAL;
                 }
                 else
                 {
                     // The XSD constrains this to allow multiple values; however, we have not seen a device send more than one.
-                    if ((maximumJobCount.values == null) || (maximumJobCount.values.Length == 0))
+                    if ((operatingMode.values == null) || (operatingMode.values.Length == 0))
                     {
                         throw new System.ArgumentException("Operating mode not specified");
                     }
-                    else if (maximumJobCount.values.Length == 1)
+                    else if (operatingMode.values.Length == 1)
                     {
-                        string maximumJobCountValue = maximumJobCount.values[0];
-                        return (Constants.AgentManagementModes)System.Enum.Parse(typeof(Constants.AgentManagementModes), maximumJobCountValue);
+                        string operatingModeValue = operatingMode.values[0];
+                        return (Constants.AgentManagementModes)System.Enum.Parse(typeof(Constants.AgentManagementModes), operatingModeValue);
                     }
                     else throw new System.NotSupportedException("Multiple operating modes are not supported.");
                 }

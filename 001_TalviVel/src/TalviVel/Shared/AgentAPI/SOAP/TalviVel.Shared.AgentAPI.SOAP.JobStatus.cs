@@ -156,8 +156,8 @@ namespace TalviVel.Shared.AgentAPI.SOAP
             get
             {
                 var ci = new CustomInfo(this.customInfo);
-                var l = ci.NamedLists[Constants.JobStatusNamedListItems.ATTRIBUTES.ToString()];
-                if (l.Contains(Constants.JobStatusAttributes.DEFERRED.ToString()))
+                var attributes = ci.NamedLists[Constants.JobStatusNamedListItems.ATTRIBUTES.ToString()];
+                if (attributes.Contains(Constants.JobStatusAttributes.DEFERRED.ToString()))
                 {
                     return true;
                 }
@@ -170,14 +170,14 @@ namespace TalviVel.Shared.AgentAPI.SOAP
             set
             {
                 var ci = new CustomInfo(this.customInfo);
-                var l = ci.NamedLists[Constants.JobStatusNamedListItems.ATTRIBUTES.ToString()];
+                var attributes = ci.NamedLists[Constants.JobStatusNamedListItems.ATTRIBUTES.ToString()];
                 if (value)
                 {
-                    l.Add(Constants.JobStatusAttributes.DEFERRED.ToString());
+                    attributes.Add(Constants.JobStatusAttributes.DEFERRED.ToString());
                 }
                 else
                 {
-                    l.Remove(Constants.JobStatusAttributes.DEFERRED.ToString());
+                    attributes.Remove(Constants.JobStatusAttributes.DEFERRED.ToString());
                 }
                 this.customInfo = ci.ToCustomObjects();
             }
