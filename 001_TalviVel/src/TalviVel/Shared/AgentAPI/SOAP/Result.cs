@@ -29,7 +29,7 @@ namespace TalviVel.Shared.AgentAPI.SOAP
         [XmlIgnore()]
         public bool IsSuccess
         {
-            get { return 0 == status; }
+            get { return AgentStatusCodes.Success == status; }
         }
 
         public void ThrowIfError()
