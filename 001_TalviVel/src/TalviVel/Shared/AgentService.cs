@@ -218,8 +218,7 @@ namespace TalviVel.Shared
 			{
 				return null;
 			}
-			string imagePath = (string)serviceKey.GetValue("ImagePath");
-			return imagePath;
+			return (string)serviceKey.GetValue("ImagePath");
 		}
 	}
 }

@@ -492,8 +492,7 @@ namespace TalviVel.Shared {
 					}
 					// The cast runs only after IsDefined has confirmed the value is named, so
 					// ToString gives the member name and never the bare number.
-					var e = (Errors) val;
-					return e.ToString();
+					return ((Errors) val).ToString();
 				}
 			} catch {
 				// The fallback text has the same form as the undefined-code result above, so
@@ -510,8 +509,7 @@ namespace TalviVel.Shared {
 						// gives "UNKNOWN_WARNING_401".
 						return String.Format("UNKNOWN_WARNING_{0}", val);
 					}
-					Warnings w = (Warnings) val;
-					return w.ToString();
+					return ((Warnings) val).ToString();
 				}
 			} catch {
 				// The fallback text matches the undefined-warning result, so callers see one

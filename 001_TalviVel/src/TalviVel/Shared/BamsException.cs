@@ -39,12 +39,10 @@ namespace TalviVel.Shared
 				// Status zero counts as success and adds nothing, but its children are still
 				// visited.
 				if(result.status < 0) {
-					BamsErrorMessage currentError = CreateBamsError(result);
-					errors.Add(currentError);
+					errors.Add(CreateBamsError(result));
 				}
 				else if(result.status > 0){
-					BamsWarningMessage currentWarning = CreateBamsWarning(result);
-					warnings.Add(currentWarning);
+					warnings.Add(CreateBamsWarning(result));
 				}
 				// Don't forget to traverse this leaf message chain...
 				this.AddMessages(result.result);
@@ -73,8 +71,7 @@ namespace TalviVel.Shared
 			else {
 				errorCode = AgentStatusCodes.Errors.UNKNOWN_ERROR;
 			}
-			BamsErrorMessage error = new BamsErrorMessage(result.status, errorCode, result.messageParams);
-			return error;
+			return new BamsErrorMessage(result.status, errorCode, result.messageParams);
 		}
 
 		private static BamsWarningMessage CreateBamsWarning(Soap.Result result) {
@@ -85,8 +82,7 @@ namespace TalviVel.Shared
 			else {
 				warningCode = AgentStatusCodes.Warnings.UNKNOWN_ERROR;
 			}
-			BamsWarningMessage warning = new BamsWarningMessage(result.status, warningCode, result.messageParams);
-			return warning;
+			return new BamsWarningMessage(result.status, warningCode, result.messageParams);
 		}
 
 		public override string Message {

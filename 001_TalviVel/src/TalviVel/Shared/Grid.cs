@@ -105,12 +105,7 @@ namespace TalviVel.Shared
                     }
                 }
             }
-            cl = fg;
-
-            KeyValuePair<List<string>, List<string>> kvp = cl.MaxComplexity();
-            Subgrid grid = new Grid.Subgrid(kvp);
-
-            return grid;
+            return new Grid.Subgrid(fg.MaxComplexity());
         }
 
         public void EraseSubgrid(Subgrid sg) {

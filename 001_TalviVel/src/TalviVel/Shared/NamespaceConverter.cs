@@ -10,8 +10,7 @@ namespace TalviVel.Shared {
         /// </summary>
         public TargetType Convert<TargetType>(SourceType objectToConvert) {
             string xml = Serializer.ToXMLString(objectToConvert);
-            TargetType target = (TargetType)Serializer.FromXMLString(xml, typeof(TargetType));
-            return target;
+            return (TargetType)Serializer.FromXMLString(xml, typeof(TargetType));
         }
     }
 }

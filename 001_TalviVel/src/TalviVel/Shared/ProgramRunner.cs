@@ -223,7 +223,7 @@ namespace TalviVel.Shared
                 // The reader is handed on to _execute and not disposed here, so the file stays
                 // open until collected.
                 StreamReader reader = new StreamReader(file);
-                return Execute((object)reader, waitForExit);
+                return Execute(reader, waitForExit);
             }
             return State.Failed;
         }

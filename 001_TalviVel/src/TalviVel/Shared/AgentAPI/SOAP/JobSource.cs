@@ -98,8 +98,7 @@ namespace TalviVel.Shared.AgentAPI.SOAP
                 {
                     if (customObject.ObjectId == Constants.CustomObjectTypes.vCenterVMsAppAwareSettings)
                     {
-                        vCenterVMsAppAwareSettings settings = (vCenterVMsAppAwareSettings)Serializer.FromXMLString(customObject.xmlObject, typeof(vCenterVMsAppAwareSettings));
-                        return settings;
+                        return (vCenterVMsAppAwareSettings)Serializer.FromXMLString(customObject.xmlObject, typeof(vCenterVMsAppAwareSettings));
                     }
                 }
                 return null;
@@ -136,8 +135,7 @@ namespace TalviVel.Shared.AgentAPI.SOAP
                 {
                     if (customObject.ObjectId == Constants.CustomObjectTypes.HyperVAppAwareSettings)
                     {
-                        HyperVAppAwareSettings settings = (HyperVAppAwareSettings)Serializer.FromXMLString(customObject.xmlObject, typeof(HyperVAppAwareSettings));
-                        return settings;
+                        return (HyperVAppAwareSettings)Serializer.FromXMLString(customObject.xmlObject, typeof(HyperVAppAwareSettings));
                     }
                 }
                 return null;

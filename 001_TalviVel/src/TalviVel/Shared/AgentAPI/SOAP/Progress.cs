@@ -143,8 +143,7 @@ namespace TalviVel.Shared.AgentAPI.SOAP
                 var cInfo = new CustomInfo(this.customInfo);
                 var pl = cInfo.PairList;
 
-                string result = pl[Constants.RVMRConfigPairListItems.SourceVMName.ToString()];
-                return result;
+                return pl[Constants.RVMRConfigPairListItems.SourceVMName.ToString()];
             }
             set
             {
@@ -163,8 +162,7 @@ namespace TalviVel.Shared.AgentAPI.SOAP
                 var cInfo = new CustomInfo(this.customInfo);
                 var pl = cInfo.PairList;
 
-                string result = pl[Constants.RVMRConfigPairListItems.RestoredVMName.ToString()];
-                return result;
+                return pl[Constants.RVMRConfigPairListItems.RestoredVMName.ToString()];
             }
             set
             {
@@ -183,8 +181,7 @@ namespace TalviVel.Shared.AgentAPI.SOAP
                 var cInfo = new CustomInfo(this.customInfo);
                 var pl = cInfo.PairList;
 
-                string result = pl[Constants.RVMRConfigPairListItems.SourceVMUUid.ToString()];
-                return result;
+                return pl[Constants.RVMRConfigPairListItems.SourceVMUUid.ToString()];
             }
             set
             {
@@ -203,8 +200,7 @@ namespace TalviVel.Shared.AgentAPI.SOAP
                 var cInfo = new CustomInfo(this.customInfo);
                 var pl = cInfo.PairList;
 
-                string result = pl[Constants.RVMRConfigPairListItems.PermanentDatastoreName.ToString()];
-                return result;
+                return pl[Constants.RVMRConfigPairListItems.PermanentDatastoreName.ToString()];
             }
             set
             {
@@ -223,9 +219,7 @@ namespace TalviVel.Shared.AgentAPI.SOAP
                 var cInfo = new CustomInfo(this.customInfo);
                 var pl = cInfo.PairList;
 
-                string result =
-                    pl[Constants.RVMRConfigPairListItems.PermanentDatastoreUUID.ToString()];
-                return result;
+                return pl[Constants.RVMRConfigPairListItems.PermanentDatastoreUUID.ToString()];
             }
             set
             {
@@ -244,9 +238,7 @@ namespace TalviVel.Shared.AgentAPI.SOAP
                 var cInfo = new CustomInfo(this.customInfo);
                 var pl = cInfo.PairList;
 
-                string result =
-                    pl[Constants.RVMRConfigPairListItems.TemporaryDatastoreUUID.ToString()];
-                return result;
+                return pl[Constants.RVMRConfigPairListItems.TemporaryDatastoreUUID.ToString()];
             }
             set
             {
@@ -265,8 +257,7 @@ namespace TalviVel.Shared.AgentAPI.SOAP
                 var cInfo = new CustomInfo(this.customInfo);
                 var pl = cInfo.PairList;
 
-                string result = pl[Constants.RVMRConfigPairListItems.HostName.ToString()];
-                return result;
+                return pl[Constants.RVMRConfigPairListItems.HostName.ToString()];
             }
             set
             {
@@ -327,8 +318,7 @@ namespace TalviVel.Shared.AgentAPI.SOAP
                 var cInfo = new CustomInfo(this.customInfo);
                 var pl = cInfo.PairList;
 
-                string result = pl[Constants.RVMRConfigPairListItems.HostUUID.ToString()];
-                return result;
+                return pl[Constants.RVMRConfigPairListItems.HostUUID.ToString()];
             }
             set
             {
@@ -347,9 +337,7 @@ namespace TalviVel.Shared.AgentAPI.SOAP
                 var cInfo = new CustomInfo(this.customInfo);
                 var pl = cInfo.PairList;
 
-                string result =
-                    pl[Constants.RVMRConfigPairListItems.TemporaryDatastoreName.ToString()];
-                return result;
+                return pl[Constants.RVMRConfigPairListItems.TemporaryDatastoreName.ToString()];
             }
             set
             {
@@ -368,9 +356,7 @@ namespace TalviVel.Shared.AgentAPI.SOAP
                 var cInfo = new CustomInfo(this.customInfo);
                 var pl = cInfo.PairList;
 
-                string result =
-                    pl[Constants.RVMRConfigPairListItems.TemporaryDatastoreSubpath.ToString()];
-                return result;
+                return pl[Constants.RVMRConfigPairListItems.TemporaryDatastoreSubpath.ToString()];
             }
             set
             {
@@ -390,9 +376,7 @@ namespace TalviVel.Shared.AgentAPI.SOAP
                 var cInfo = new CustomInfo(this.customInfo);
                 var pl = cInfo.PairList;
 
-                string result =
-                    pl[Constants.RVMRConfigPairListItems.PermanentDatastoreSubpath.ToString()];
-                return result;
+                return pl[Constants.RVMRConfigPairListItems.PermanentDatastoreSubpath.ToString()];
             }
             set
             {
