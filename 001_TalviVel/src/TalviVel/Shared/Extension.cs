@@ -87,17 +87,16 @@ namespace TalviVel.Shared
             return Extension.RandomString(size, false);
         }
 
+        // One Random is shared by all calls, so calls made close together draw different values.
         private static readonly Random sharedRandom = new Random();
 
         public static string RandomString(int size, bool lowerCase) {
             StringBuilder builder = new StringBuilder();
-            // One Random is shared by all calls, so calls made close together draw different values.
-            Random random = sharedRandom;
             char ch;
-            lock (random) {
+            lock (sharedRandom) {
                 for (int i = 0; i < size; i++) {
                     // Floor(26 * [0,1) + 65) gives codes 65 to 90, the uppercase letters A to Z.
-                    ch = Convert.ToChar(Convert.ToInt32(Math.Floor(26 * random.NextDouble() + 65)));
+                    ch = Convert.ToChar(Convert.ToInt32(Math.Floor(26 * sharedRandom.NextDouble() + 65)));
                     builder.Append(ch);
                 }
             }
