@@ -6,12 +6,12 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 export DOTNET_CLI_TELEMETRY_OPTOUT=1 DOTNET_NOLOGO=1 MONO_IOMAP=all
-OUT=002_TalviVelMaestro/bin/Release/net48
+OUT=TalviVelMaestro/bin/Release/net48
 AGENT=stubs/agent/bin/Release/net48
 PORT="${AGENT_PORT:-18021}"
 STATE="$(realpath "${AGENT_STATE:-stubs/agent/agent-state.xml}")"
 # dotnet build is incremental: it rebuilds only what changed.
-dotnet build 002_TalviVelMaestro/TalviVelMaestro.csproj -c Release -nologo -v q
+dotnet build TalviVelMaestro/TalviVelMaestro.csproj -c Release -nologo -v q
 dotnet build stubs/agent/AgentStandIn.csproj -c Release -nologo -v q
 stubs/win32/build.sh "$OUT" "$AGENT"
 
