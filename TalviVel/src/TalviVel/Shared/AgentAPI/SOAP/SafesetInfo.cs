@@ -37,13 +37,9 @@ namespace TalviVel.Shared.AgentAPI.SOAP
             {
                 var cInfo = new CustomInfo(this.customInfo);
                 var attributes = cInfo.NamedLists[Constants.JobStatusNamedListItems.ATTRIBUTES.ToString()];
-                foreach (Constants.JobStatusAttributes old in
-                    Enum.GetValues(typeof(Constants.JobStatusAttributes)))
+                foreach (string old in Enum.GetNames(typeof(RansomwareStatus)))
                 {
-                    if (Enum.IsDefined(typeof(RansomwareStatus), old.ToString()))
-                    {
-                        attributes.Remove(old.ToString());
-                    }
+                    attributes.Remove(old);
                 }
                 switch (value)
                 {

@@ -203,12 +203,9 @@ namespace TalviVel.Shared.AgentAPI.SOAP
             {
                 var ci = new CustomInfo(this.customInfo);
                 var namedList = ci.NamedLists[Constants.JobStatusNamedListItems.ATTRIBUTES.ToString()];
-                foreach (Constants.JobStatusAttributes jobStatusAttrib in Enum.GetValues(typeof(Constants.JobStatusAttributes)))
+                foreach (string old in Enum.GetNames(typeof(RansomwareStatus)))
                 {
-                    if (Enum.IsDefined(typeof(RansomwareStatus), jobStatusAttrib.ToString()))
-                    {
-                        namedList.Remove(jobStatusAttrib.ToString());
-                    }
+                    namedList.Remove(old);
                 }
                 switch (value)
                 {
