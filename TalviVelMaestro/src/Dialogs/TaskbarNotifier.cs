@@ -592,22 +592,10 @@ namespace TalviVel.Maestro.Dialogs
 			}
 		}
 
-        protected override void OnMouseEnter(EventArgs e)
-        {
-        	base.OnMouseEnter (e);
-            isMouseOverDialog = true;
-        }
-
         private void pictureBoxClose_Click(object sender, EventArgs e)
         {
 			this.Close();
         }
-
-		protected override void OnMouseLeave(EventArgs e)
-		{
-			base.OnMouseLeave (e);
-			isMouseOverDialog = false;
-		}
 
         void CalculateTimerValues(int height, int totalDisplayTime)
         {
