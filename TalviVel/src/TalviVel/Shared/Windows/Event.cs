@@ -108,7 +108,7 @@ namespace TalviVel.Shared.Windows {
     /// <returns>If the function succeeds, the return value indicates the event that caused the function to return.</returns>
     [DllImport("Kernel32.dll", SetLastError = true)]
     public static extern int WaitForMultipleObjects(
-      int count, int[] phEvents, bool bWaitAll, int milliSeconds
+      int count, System.IntPtr[] phEvents, bool bWaitAll, int milliSeconds
     );
 
 	}
