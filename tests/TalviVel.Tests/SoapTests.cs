@@ -106,6 +106,21 @@ namespace TalviVel.Tests
         }
 
         [Fact]
+        public void SpecsAndSelectorsThatCompareEqualFindEachOtherInAHashSet()
+        {
+            ObjectSpec plain = new ObjectSpec { Type = ObjectType.FILE, name = "a.txt" };
+            ObjectSpec shown = new ObjectSpec { Type = ObjectType.FILE, name = "a.txt", displayName = "A", localize = true };
+            Assert.Contains(shown, new HashSet<ObjectSpec> { plain });
+
+            ObjectSelector selector = new ObjectSelector();
+            selector.AddSpec(plain);
+            ObjectSelector located = new ObjectSelector();
+            located.AddSpec(shown);
+            located.AddDisplayLocation(shown);
+            Assert.Contains(located, new HashSet<ObjectSelector> { selector });
+        }
+
+        [Fact]
         public void ActivityEventKeysMatchByValueAndNewerComparesGreater()
         {
             AgentActivityEvent older = new AgentActivityEvent { Event = AgentActivityEvents.UPDATE_AVAILABLE, DateTime = new DateTime(2024, 5, 1, 10, 0, 0) };

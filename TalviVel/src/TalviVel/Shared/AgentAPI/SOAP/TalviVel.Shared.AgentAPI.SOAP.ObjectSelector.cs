@@ -179,7 +179,7 @@ namespace TalviVel.Shared.AgentAPI.SOAP
         /// <summary>
         /// Retuns an Hash of the type of object to be used in Hash tables and other Hash storage
         /// </summary>
-        /// <returns>A hash combining all the objects in the class</returns>
+        /// <returns>A hash combining the members that CompareTo compares</returns>
         public override int GetHashCode() {
 
             // Only the members that CompareTo compares go into the hash, so equal selectors share a hash code.
